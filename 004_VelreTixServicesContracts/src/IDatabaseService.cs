@@ -1,0 +1,10 @@
+namespace VelreTix.Services.Contracts
+{
+    public interface IDatabaseService
+    {
+        /// <summary>
+        /// With no argument the path for applicationDb.db3 is returned.
+        /// </summary>
+        string GetLocalFilePath(string filename = "applicationDb.db3");
+    }
+}

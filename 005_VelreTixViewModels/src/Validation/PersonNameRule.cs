@@ -1,0 +1,25 @@
+using System.Text.RegularExpressions;
+using VelreTix.Common.Enums;
+using VelreTix.ViewModels.ValidationRules;
+
+namespace VelreTix.ViewModels.Validation
+{
+    public class PersonNameRule : IValidationRule<string>
+    {
+        public ViewModelError ValidationMessageKey { get; set; }
+
+        /// <summary>
+        /// Null or empty fails; otherwise only ASCII letters, space, both apostrophe forms, dot and
+        /// hyphen are allowed.
+        /// </summary>
+        public bool Check(string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return false;
+
+            var regex = new Regex($"^[a-zA-Z \\’\\'.-]+$");
+            var match = regex.Match(value);
+            return match.Success;
+        }
+    }
+}
