@@ -11,7 +11,22 @@ namespace VelreTix.DomainModel
         Due=3,
         None = 4,
         Unfillable = 5,
-        Archive = 6
+        Archive = 6,
+        Active = 7,
+        Expired = 8,
+        Expiring = 9,
+        Fillable = 10,
+        Hidden = 11,
+        Invalid = 12,
+        News = 13,
+        NotStarted = 14,
+        PartialRefill = 15,
+        Processing = 16,
+        Quit = 17,
+        ReadyForPickup = 18,
+        Refrigerated = 19,
+        Sold = 20,
+        Transfer = 21,
     }
 
     /// <summary>
@@ -31,7 +46,8 @@ namespace VelreTix.DomainModel
     /// </summary>
     public enum FillType {
         P = 1,
-        F = 2
+        F = 2,
+        REFILL_OF_A_FILL = 3,
     }
 
     public enum RefillStatus
@@ -51,7 +67,23 @@ namespace VelreTix.DomainModel
         RELEASE_TO_PATIENT = 12,
         TRANSFER_NOT_ALLOWED = 13,
         ERROR = 14,
-        CLOSED_DOOR = 15
+        CLOSED_DOOR = 15,
+        Cancelled = 16,
+        CardExpired = 17,
+        ControlledSubstanceRefillTooSoon = 18,
+        DataError = 19,
+        Invalid = 20,
+        NotInSystem = 21,
+        NotOnFile = 22,
+        NotRefillable = 23,
+        NotRefillableAtStore = 24,
+        RxFileTransferIncomplete = 25,
+        RxTransferredOut = 26,
+        SUCCESS = 27,
+        TreatmentManagedByAnotherPharmacy = 28,
+        NoRefillsRemaining = NO_REFILLS_REMAINING,
+        RefillTooSoon = REFILL_TOO_SOON,
+        Refillable = REFILLABLE,
     }
 
     /// <summary>
@@ -63,7 +95,9 @@ namespace VelreTix.DomainModel
         Status,
         MedicationName,
         LastFillDate,
-        HiddenPrescriptions
+        HiddenPrescriptions,
+        AlphabeticalByMedName = 4,
+        LastFillDateDescending = 5,
         
     }
 
@@ -87,7 +121,17 @@ namespace VelreTix.DomainModel
         Self,
         Child,
         Shared,
-        Pet
+        Pet,
+        Adult = 4,
+        Dependent = 5,
+        Guardian = 6,
+        Invited = 7,
+        Non_Account = 8,
+        Owner = 9,
+        Patient = 10,
+        Pending = 11,
+        RecipeTransfered = 12,
+        Unknown = 13,
     }
 
     public enum OrderHistorySort
@@ -95,7 +139,11 @@ namespace VelreTix.DomainModel
         Most_Recent = 0,
         Oldest = 1,
         Lowest_Price = 2,
-        Highest_Price = 3
+        Highest_Price = 3,
+        CostAscending = 4,
+        CostDescending = 5,
+        DateAscending = 6,
+        DateDescending = 7,
     }
 
     public enum RxTransReqStatus
@@ -112,13 +160,19 @@ namespace VelreTix.DomainModel
         ALL = 1,
         TEXT = 2,
         MIXED = 3,
-        IMAGE = 4
+        IMAGE = 4,
+        Existing = 5,
+        Hybrid = 6,
+        Manual = 7,
+        New = 8,
+        Image = IMAGE,
     }
 
     public enum RxTransferSourceType
     {
         MITAVEL = 0,
-        OTHER = 1
+        OTHER = 1,
+        Mitavel = MITAVEL,
     }
 
     /// <summary>
@@ -190,7 +244,65 @@ namespace VelreTix.DomainModel
         INVALID_CART_EMPTY = 1062,
         ERR_CART_UPDATE_FAILED = 1063,
         ERR_CART_AUTHORIZATION_FAILED = 1064,
-        ERROR = 1099
+        ERROR = 1099,
+        AccountNotHoldOROwnerLevel = 2000,
+        ActivationExpired = 2001,
+        AlreadyAdded = 2002,
+        Archive_LastShown = 2003,
+        BadRequest = 2004,
+        CART_EXPIRED = 2005,
+        ChallengedEmailVerification = 2006,
+        ClickIdRequired = 2007,
+        CodeInvalid = 2008,
+        CreateSessionFailure = 2009,
+        CustomerContactPreferencesFailedProcessing = 2010,
+        CustomerNotFound = 2011,
+        DuplicatePatient = 2012,
+        EmailNotVerified = 2013,
+        Fail = 2014,
+        Forbidden = 2015,
+        ForbiddenResponse = 2016,
+        GeneralPrescriptionRefillFailure = 2017,
+        HideNotAllowed = 2018,
+        HttpTimeout = 2019,
+        InvalidCredentials = 2020,
+        InvalidCustomerNumber = 2021,
+        InvalidEmail = 2022,
+        InvalidPatientNumberOrPatientIsMissing = 2023,
+        InvalidToken = 2024,
+        MarkFavoritePharmacyLimitReached = 2025,
+        MemberAttachToInactiveAccountCollision = 2026,
+        MfaAttemptsReached = 2027,
+        NoCustomerNumber = 2028,
+        NoData = 2029,
+        NoOrdersInRange = 2030,
+        NoPatientNumber = 2031,
+        NoRecordFound = 2032,
+        OperationFailed = 2033,
+        PARTIAL_AUTHORIZATION = 2034,
+        PartialSuccess = 2035,
+        PatientIsInDifferentHH = 2036,
+        PatientIsInThisHH = 2037,
+        PatientIsMissing = 2038,
+        PatientIsUnderageAndInAnotherHouseHold = 2039,
+        PatientNumAndPrescNumAreNotAssociated = 2040,
+        PatientNumOrPrescNumNullPatientNotInHHAndPatientDoesntHavePrimary = 2041,
+        PatientSharingInviteAccepted = 2042,
+        PatientSharingInvitePending = 2043,
+        PmmsShareLimitReached = 2044,
+        PrescriptionNotFound = 2045,
+        RegAdSessionExpired = 2046,
+        RetryExhausted = 2047,
+        ServerError = 2048,
+        ServiceNotReached = 2049,
+        ShareLimitReached = 2050,
+        SharingInvitationAlreadySent = 2051,
+        UnderageButPatientIsLowAuthority = 2052,
+        Unknown = 2053,
+        Error = ERROR,
+        Ok = OK,
+        SUCCESS = OK,
+        Success = OK,
     }
 
     public enum NoteCode

@@ -5,7 +5,9 @@ namespace VelreTix.DomainModel
     public enum Channel : int
     {
         MOBILE = 1,
-        WEB = 2
+        WEB = 2,
+        MOB = MOBILE,
+        Mobile = MOBILE,
     }
 
     /// <summary>
@@ -15,7 +17,9 @@ namespace VelreTix.DomainModel
     {
         Eligible,
         Pending,
-        Paid
+        Paid,
+        REMAINGING_BALANCE = 3,
+        PAID = Paid,
     }
 
     /// <summary>
@@ -35,6 +39,11 @@ namespace VelreTix.DomainModel
         TIMEOUT = 3,
         [EnumMember(Value = "Declined")]
         DECLINED = 4,
+        Failure = 5,
+        NoValidItems = 6,
+        Success = 7,
+        Error = ERROR,
+        PartialPayment = PARTIAL,
         
     }
 
@@ -69,7 +78,21 @@ namespace VelreTix.DomainModel
         PAYMENT_IN_PROGRESS = 8,
         PAID = 9,
         REFUND_IN_PROGRESS = 10,
-        REFUNDED = 11
+        REFUNDED = 11,
+        FAILED = 12,
+        NoRecord = 13,
+        NotInitiated = 14,
+        PARTIAL_PROCESSING = 15,
+        PENDING_POST_AUTH = 16,
+        RefundFailed = 17,
+        SUBMITTED = 18,
+        Unpaid = 19,
+        Void = 20,
+        Failed = FAILED,
+        Paid = PAID,
+        RefundInProcess = REFUND_IN_PROGRESS,
+        Refunded = REFUNDED,
+        Voided = Void,
     }
 
     public enum TransactionType
@@ -81,7 +104,14 @@ namespace VelreTix.DomainModel
         CAPTURE = 5,
         CAPTURE_DUE = 6,
         CANCEL = 7,
-        CANCEL_DUE = 8
+        CANCEL_DUE = 8,
+        AUTHORIZE_CANCEL = 9,
+        ONLINE_REFUND = 10,
+        AUTHORIZE = AUTH,
+        Authorization = AUTH,
+        Cancel = CANCEL,
+        Capture = CAPTURE,
+        Refund = REFUND,
     }
 
     public enum POPSLifecycle

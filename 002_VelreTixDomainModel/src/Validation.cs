@@ -44,7 +44,7 @@ namespace VelreTix.DomainModel
         /// </summary>
         public static bool IsValidPharmacyName(String pharmacy)
         {
-            var rgx = new Regex(@"^[a-zA-z0-9 '\.\-\#\&]+$");
+            var rgx = new Regex(@"^[a-zA-Z0-9 '\.\-\#\&]+$");
             return rgx.IsMatch(pharmacy);
         }
     }

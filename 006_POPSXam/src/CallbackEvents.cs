@@ -1,5 +1,3 @@
-using ValraRo.Xamarin.AndroidBinding;
-
 namespace POPS.Xam
 {
     /// <summary>
@@ -13,4 +11,6 @@ namespace POPS.Xam
     public delegate void CardListCallback(CardListResponse response);
 
     public delegate void SuccessResultCallback(SuccessResponse response);
+
+    public delegate void AuthenticationCallback(string token);
 }

@@ -16,6 +16,7 @@ namespace POPS.Xam
         Configuration,
         BusinessRule,
         UserCancel,
-        Timeout
+        Timeout,
+        E181
     }
 }

@@ -1,5 +1,3 @@
-using ValraRo.Xamarin.AndroidBinding;
-
 namespace POPS.Xam
 {
     /// <summary>

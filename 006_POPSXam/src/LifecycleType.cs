@@ -14,6 +14,7 @@ namespace POPS.Xam
         EXT1,
         EXT2,
         STAGE,
-        PROD
+        PROD,
+        PREPROD
     }
 }

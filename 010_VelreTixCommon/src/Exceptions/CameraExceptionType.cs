@@ -13,5 +13,16 @@ namespace VelreTix.Common.Exceptions
         INVALID_NUMBER = 2,
         ALREADY_IN_LIST = 3,
         DENY_ACCESS = 4,
+        CANCELED = 5,
+        DUPLICATE_RX_NUMBER = 6,
+        General = 7,
+        INVALID_BARCODE = 8,
+        Permission = 9,
+        PermissionDenied = 10,
+        ScanFailure = 11,
+        UnknownBarCode = 12,
+        DenyingAccess = DENY_ACCESS,
+        InvalidBarCode = INVALID_BARCODE,
+        UNKNOWN = UNKNOWN_ERROR,
     }
 }

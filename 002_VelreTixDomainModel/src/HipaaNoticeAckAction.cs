@@ -1,0 +1,7 @@
+namespace VelreTix.DomainModel
+{
+    public enum HipaaNoticeAckAction
+    {
+        NO_ACTION = 0
+    }
+}

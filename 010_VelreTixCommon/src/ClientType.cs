@@ -1,0 +1,11 @@
+namespace VelreTix.Common
+{
+    /// <summary>
+    /// The kind of app that registers an account.
+    /// </summary>
+    public enum ClientType
+    {
+        MobileAndroid = 1,
+        MobileIos = 2,
+    }
+}

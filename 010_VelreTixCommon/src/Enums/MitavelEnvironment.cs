@@ -1,0 +1,10 @@
+namespace VelreTix.Common.Enums
+{
+    /// <summary>
+    /// The back-end environment the settings point to.
+    /// </summary>
+    public enum MitavelEnvironment
+    {
+        STG = 0,
+    }
+}
