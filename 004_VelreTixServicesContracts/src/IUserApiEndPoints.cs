@@ -11,17 +11,17 @@ namespace VelreTix.Services.Contracts
     public interface IUserApiEndPoints
     {
         // Answers the access token for the email, password and realm sent.
-        [Post("/api/user/token")]
+        [Post("/account/token")]
         Task<string> GetAuthenticationToken([Body] SignIn signIn);
 
-        [Post("/api/user/register")]
+        [Post("/account/register")]
         Task RegisterUser([Body] SignUp signUp);
 
-        [Get("/api/user/termsofusedate")]
+        [Get("/account/terms-of-use-date")]
         Task<string> GetTermsOfUseDate();
 
         // Realm and redirect address go in the query string.
-        [Post("/api/user/verificationemail")]
-        Task SendVerificationEmail([Header("Authorization")] string token, string realm, string redirectUrl);
+        [Post("/account/verification-email")]
+        Task SendVerificationEmail([Header("Authorization")] string token, [Query] string realm, [Query] string redirectUrl);
     }
 }
