@@ -1,0 +1,10 @@
+// Stand-in for Xamarin.Auth (not served here): the stored account whose Properties AuthUtil (003) migrates.
+using System.Collections.Generic;
+
+namespace Xamarin.Auth
+{
+    public class Account
+    {
+        public Dictionary<string, string> Properties { get; set; } = new Dictionary<string, string>();
+    }
+}
