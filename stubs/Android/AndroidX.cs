@@ -1,0 +1,89 @@
+// Stand-in for the Android host's AndroidX libraries (Xamarin.AndroidX.AppCompat and Xamarin.AndroidX.Core),
+// written from the callers. There is no status bar or window here: notifications and toolbars keep plain values.
+using Android.App;
+using Android.Content;
+using Android.Views;
+
+namespace AndroidX.AppCompat.App
+{
+    public class AppCompatActivity : Activity
+    {
+    }
+}
+
+namespace AndroidX.AppCompat.Widget
+{
+    public class Toolbar : ViewGroup
+    {
+        public Toolbar(Context context)
+            : base(context)
+        {
+        }
+
+        public virtual string Title { get; set; }
+
+        public virtual string NavigationContentDescription { get; set; }
+    }
+}
+
+namespace AndroidX.Core.App
+{
+    public abstract class JobIntentService : Service
+    {
+        protected abstract void OnHandleWork(Intent intent);
+    }
+
+    public class NotificationCompat : Java.Lang.Object
+    {
+        public class Builder : Java.Lang.Object
+        {
+            private readonly Notification _notification = new Notification();
+
+            public Builder(Context context)
+            {
+            }
+
+            public virtual Builder SetContentTitle(string title) => this;
+
+            public virtual Builder SetContentText(string text) => this;
+
+            public virtual Builder SetAutoCancel(bool autoCancel) => this;
+
+            public virtual Builder SetSmallIcon(int icon) => this;
+
+            public virtual Builder SetColor(int argb) => this;
+
+            public virtual Builder SetVibrate(long[] pattern) => this;
+
+            public virtual Builder SetDefaults(int defaults) => this;
+
+            public virtual Builder SetContentIntent(PendingIntent intent) => this;
+
+            public virtual Builder SetChannelId(string channelId) => this;
+
+            public virtual Notification Build() => _notification;
+        }
+    }
+
+    /// <summary>Notifications are allowed and go nowhere.</summary>
+    public class NotificationManagerCompat : Java.Lang.Object
+    {
+        private static readonly NotificationManagerCompat _instance = new NotificationManagerCompat();
+
+        private NotificationManagerCompat()
+        {
+        }
+
+        public static NotificationManagerCompat From(Context context) => _instance;
+
+        public bool AreNotificationsEnabled() => true;
+
+        public void Notify(int id, Notification notification)
+        {
+        }
+
+        public void Cancel(int id)
+        {
+        }
+    }
+}

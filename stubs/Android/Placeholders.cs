@@ -1,0 +1,20 @@
+// Stand-in for the Android host (Mono.Android): namespaces the code only imports, each with a placeholder type.
+namespace Android.Security { internal static class Placeholder { } }
+namespace Android.Views.Animations { internal static class Placeholder { } }
+namespace Java.Math { internal static class Placeholder { } }
+namespace Java.Net { internal static class Placeholder { } }
+namespace Java.Security.Acl { internal static class Placeholder { } }
+namespace Java.Security.Cert { internal static class Placeholder { } }
+namespace Java.Security.Interfaces { internal static class Placeholder { } }
+namespace Java.Security.Spec { internal static class Placeholder { } }
+namespace Java.Text { internal static class Placeholder { } }
+namespace Java.Util.Concurrent.Atomic { internal static class Placeholder { } }
+namespace Java.Util.Concurrent.Locks { internal static class Placeholder { } }
+namespace Java.Util.Jar { internal static class Placeholder { } }
+namespace Java.Util.Regex { internal static class Placeholder { } }
+namespace Javax.Crypto { internal static class Placeholder { } }
+namespace Javax.Crypto.Interfaces { internal static class Placeholder { } }
+namespace Javax.Net { internal static class Placeholder { } }
+namespace Javax.Net.Ssl { internal static class Placeholder { } }
+namespace Javax.Security.Auth.X500 { internal static class Placeholder { } }
+namespace Org.Json { internal static class Placeholder { } }
