@@ -6,7 +6,6 @@ using VelreTix.Services.Contracts;
 using Refit;
 using Splat;
 using VelreTix.Model.DomainModel;
-using VelreTix.Common.Utils;
 
 namespace VelreTix.Services
 {

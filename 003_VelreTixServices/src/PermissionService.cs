@@ -50,6 +50,19 @@ namespace VelreTix.Services
 
             return false;
         }
+
+        /// <summary>
+        /// Asks for the permission only when it is not granted yet; true when it ends granted.
+        /// </summary>
+        public static async Task<bool> CheckAndRequestPermissionAsync(Xamarin.Essentials.Permissions.BasePermission permission)
+        {
+            if (await permission.CheckStatusAsync() == Xamarin.Essentials.PermissionStatus.Granted)
+            {
+                return true;
+            }
+
+            return await permission.RequestAsync() == Xamarin.Essentials.PermissionStatus.Granted;
+        }
          
     }
 }

@@ -7,12 +7,10 @@ using Fusillade;
 using VelreTix.Data;
 using VelreTix.Services.Contracts;
 using Newtonsoft.Json;
-using VelreTix.Common.EventArgClasses;
 using VelreTix.DomainModel;
 using System.Collections.Generic;
 using Splat;
 using VelreTix.Services.Contracts.Parameters;
-using VelreTix.Common.Extensions;
 using VelreTix.Model.DomainModel;
 
 namespace VelreTix.Services

@@ -97,7 +97,7 @@ namespace VelreTix.Services
             if (model == null)
                 throw new ArgumentNullException(nameof(model));
 
-            this.Log().Debug($"Submitting quick refill request for ${model.Refills.Count} rxs");
+            this.Log().Debug($"Submitting quick refill request for {model.Refills.Count} rxs");
 
             Task<SubmitRefillOrderResponse> CallAsync() => _sa.UserInitiated.RefillPrescriptions(_userService.AuthToken, model);
 

@@ -279,7 +279,7 @@ namespace VelreTix.Services
             if (!string.IsNullOrEmpty(_token))
             {
                 ///Get JWT token and claims from the access token
-                var jwtHelper = new JwtHelper(_token);
+                var jwtHelper = new JwtHelper(_jwtToken);
                 SessionEnd = jwtHelper.GetExpirationDate();
             }
 
@@ -339,7 +339,7 @@ namespace VelreTix.Services
         {
             try
             {
-                if (!SessionEndsAt.HasValue || !SessionEndsAt.HasValue) return;
+                if (!SessionEndsAt.HasValue) return;
 
                 if (DateTime.Now < SessionEndsAt.Value) return;
                 _token = await GetNewToken(Username, Password);

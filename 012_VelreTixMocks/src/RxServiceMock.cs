@@ -1,5 +1,6 @@
 using VelreTix.DomainModel;
 using VelreTix.Services;
+using PharmacySummaryModel = VelreTix.SharedModel.PharmacySummaryModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
