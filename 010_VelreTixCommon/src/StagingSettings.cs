@@ -9,11 +9,17 @@ namespace VelreTix.Common
     /// </summary>
     public class StagingSettings : ISettings
     {
+        /// <summary>
+        /// VELRETIX_SERVER_URL, read once, points all four service base URLs at one server (the
+        /// stand-in back end); without it the staging values below stay.
+        /// </summary>
+        private static readonly string _serverUrl = Environment.GetEnvironmentVariable("VELRETIX_SERVER_URL");
+
         public TimeSpan API_REQ_TIMEOUT => TimeSpan.FromMinutes(3);
 
-        public string PCOM_SVCS_API_URL => "https://services.grocer-stg.example";
+        public string PCOM_SVCS_API_URL => _serverUrl ?? "https://services.grocer-stg.example";
 
-        public string VELRETIX_SVCS_API_URL => "https://rx-stg.grocer.example";
+        public string VELRETIX_SVCS_API_URL => _serverUrl ?? "https://rx-stg.grocer.example";
 
         public string VELRETIX_FAQ_URL => "https://rx.grocer.example/en/myaccount/faqs";
 
@@ -26,7 +32,7 @@ namespace VelreTix.Common
         /// </summary>
         public int API_RETRY_COUNT => 1;
 
-        public string GOOGLE_MAPS_API_URL => "https://maps.googleapis.com";
+        public string GOOGLE_MAPS_API_URL => _serverUrl ?? "https://maps.googleapis.com";
 
         public string GOOGLE_MAPS_API_KEY_IOS => "YOUR_GOOGLE_MAPS_API_KEY_IOS";
 
@@ -34,7 +40,7 @@ namespace VelreTix.Common
 
         public string GOOGLE_ANALYTICS_API_KEY => "YOUR_GOOGLE_ANALYTICS_TRACKING_ID";
 
-        public string GOOGLE_ANALYTICS_API_URL => "https://www.google-analytics.com";
+        public string GOOGLE_ANALYTICS_API_URL => _serverUrl ?? "https://www.google-analytics.com";
 
         public string GOOGLE_PROJECT_ID => "YOUR_GOOGLE_PROJECT_ID";
 
