@@ -46,7 +46,7 @@ namespace Com.Android.Volley.Toolbox
 		}
 
 		[Register (".ctor", "()V", "")]
-		public Volley () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Volley () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This JNI signature must match a constructor that exists on the Java class, or
 			// creating the instance fails at runtime.

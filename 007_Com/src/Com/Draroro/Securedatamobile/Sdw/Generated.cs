@@ -31,7 +31,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual long KeyID {
+		public virtual unsafe long KeyID {
 			[global::Android.Runtime.Register ("getKeyID", "()J", "GetGetKeyIDHandler")]
 			get {
 				const string __id = "getKeyID.()J";
@@ -60,7 +60,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual string? KeyIdAsHexString {
+		public virtual unsafe string? KeyIdAsHexString {
 			[global::Android.Runtime.Register ("getKeyIdAsHexString", "()Ljava/lang/String;", "GetGetKeyIdAsHexStringHandler")]
 			get {
 				const string __id = "getKeyIdAsHexString.()Ljava/lang/String;";
@@ -88,7 +88,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual int Phase {
+		public virtual unsafe int Phase {
 			[global::Android.Runtime.Register ("getPhase", "()I", "GetGetPhaseHandler")]
 			get {
 				const string __id = "getPhase.()I";
@@ -326,7 +326,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual string? Ciphertext {
+		public virtual unsafe string? Ciphertext {
 			[global::Android.Runtime.Register ("getCiphertext", "()Ljava/lang/String;", "GetGetCiphertextHandler")]
 			get {
 				const string __id = "getCiphertext.()Ljava/lang/String;";
@@ -353,7 +353,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual long KeyID {
+		public virtual unsafe long KeyID {
 			[global::Android.Runtime.Register ("getKeyID", "()J", "GetGetKeyIDHandler")]
 			get {
 				const string __id = "getKeyID.()J";
@@ -378,7 +378,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual string? KeyIdAsHexString {
+		public virtual unsafe string? KeyIdAsHexString {
 			[global::Android.Runtime.Register ("getKeyIdAsHexString", "()Ljava/lang/String;", "GetGetKeyIdAsHexStringHandler")]
 			get {
 				const string __id = "getKeyIdAsHexString.()Ljava/lang/String;";
@@ -403,7 +403,7 @@ namespace Com.Draroro.Securedatamobile.Sdw {
 		}
 #pragma warning restore 0169
 
-		public virtual int Phase {
+		public virtual unsafe int Phase {
 			[global::Android.Runtime.Register ("getPhase", "()I", "GetGetPhaseHandler")]
 			get {
 				const string __id = "getPhase.()I";

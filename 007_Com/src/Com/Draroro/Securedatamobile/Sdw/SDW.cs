@@ -6,7 +6,7 @@ using Com.Draroro.Securedatamobile.Sdw;
 namespace Com.Draroro.Securedatamobile.Sdw
 {
 	[global::Android.Runtime.Register ("com/draroro/securedatamobile/sdw/IVPCallback", "", "Com.Draroro.Securedatamobile.Sdw.IVPCallbackInvoker")]
-	public partial interface IVPCallback : global::Java.Interop.IJavaObject
+	public partial interface IVPCallback : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draroro.securedatamobile.sdw']/interface[@name='IVPCallback']/method[@name='protectCardUsingEmbeddedModeSucceeded' and count(parameter)=2 and parameter[1][@type='com.draroro.securedatamobile.sdw.VPProtectedCardEmbeddedResult'] and parameter[2][@type='int']]"
@@ -28,7 +28,7 @@ namespace Com.Draroro.Securedatamobile.Sdw
 	}
 
 	[global::Android.Runtime.Register ("com/draroro/securedatamobile/sdw/IVPProtect", "", "Com.Draroro.Securedatamobile.Sdw.IVPProtectInvoker")]
-	public partial interface IVPProtect : global::Java.Interop.IJavaObject
+	public partial interface IVPProtect : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draroro.securedatamobile.sdw']/interface[@name='IVPProtect']/method[@name='getVersion' and count(parameter)=0]"

@@ -99,7 +99,7 @@ namespace Com.Mitavel.Core.Interfaces
             // been resolved yet.
             if (id_generateFingerPrintingService_Lcom_mitavel_OnlinePayments_config_LifecycleType_ == IntPtr.Zero)
                 id_generateFingerPrintingService_Lcom_mitavel_OnlinePayments_config_LifecycleType_ = JNIEnv.GetMethodID(class_ref, "generateFingerPrintingService", "(Lcom/mitavel/OnlinePayments/config/LifecycleType;)Lcom/mitavel/core/interfaces/FingerprintingService;");
-            Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue[1];
+            global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
             // A null argument is passed as a null Java reference rather than throwing.
             __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             // The result arrives as a local reference, which TransferLocalRef hands to the managed

@@ -91,7 +91,7 @@ namespace Com.Mitavel.Core.Interfaces
             // descriptor, and the ID is cached afterwards.
             if (id_GetTVMKeystoreService_Landroid_content_Context_ == IntPtr.Zero)
                 id_GetTVMKeystoreService_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "GetTVMKeystoreService", "(Landroid/content/Context;)Lcom/mitavel/core/interfaces/KeystoreService;");
-            Android.Runtime.JValue* __args = stackalloc Android.Runtime.JValue[1];
+            global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue[1];
             __args[0] = new JValue(p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object)p0).Handle);
             // The returned local reference becomes owned by the managed wrapper, so the caller
             // does not free it separately.

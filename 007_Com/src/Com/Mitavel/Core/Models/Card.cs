@@ -11,7 +11,7 @@ namespace Com.Mitavel.Core.Models {
 		/// One shared member table for the Java class; all JNI method ids below are looked up and
 		/// cached through it by their "name.signature" string.
 		/// </summary>
-		internal static readonly Java.Interop.JniPeerMembers _members = new Android.Runtime.XAPeerMembers ("com/mitavel/core/models/Card", typeof (Card));
+		internal static readonly Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mitavel/core/models/Card", typeof (Card));
 
 		internal static new IntPtr class_ref {
 			get {
@@ -42,7 +42,7 @@ namespace Com.Mitavel.Core.Models {
 		/// Used by the runtime to wrap a Java object that already exists; transfer states whether
 		/// this wrapper takes ownership of the reference it is given.
 		/// </summary>
-		protected Card (IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		protected Card (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mitavel.core.models']/class[@name='Card']/constructor[@name='Card' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]

@@ -14,7 +14,7 @@ namespace Com.Mitavel.OnlinePayments.Models
 	/// com/mitavel/OnlinePayments/models/CardListResponse
 	/// </java-name>
 	[global::Android.Runtime.Register("com/mitavel/OnlinePayments/models/CardListResponse", DoNotGenerateAcw=true)]
-	public partial class CardListResponse : global::Com.Mitavel.Core.Models.SuccessResponse
+	public partial class CardListResponse : global::Com.Mitavel.OnlinePayments.Models.SuccessResponse
 	{
 		/// <summary>
 		/// Creates an empty response on the Java side; the card list is filled in with the Cards

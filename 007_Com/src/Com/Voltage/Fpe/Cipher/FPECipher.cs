@@ -78,7 +78,7 @@ namespace Com.Voltage.Fpe.Cipher {
 			// Every reference here belongs to the JNI caller, so none is taken over or released.
 			global::Com.Voltage.Fpe.Cipher.FPECipher __this = global::Java.Lang.Object.GetObject<global::Com.Voltage.Fpe.Cipher.FPECipher> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Voltage.Fpe.FPEValue p0 = global::Java.Lang.Object.GetObject<global::Com.Voltage.Fpe.FPEValue> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 			// The caller receives a new local reference to the result.
 			var __ret = JNIEnv.ToLocalJniHandle (__this.DoFinal (p0, p1));
 			// p1 is a managed copy of the Java array, so changes made by the managed DoFinal are

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace Com.Draroro.Securedatamobile.Sdw.Sample {
-	[global::Android.Runtime.RegisterAttribute("com/draroro/securedatamobile/sdw/sample/R", DoNotGenerateAcw=true)]
 	public sealed partial class R : global::Java.Lang.Object {
 
 		/// <summary>
