@@ -1,12 +1,10 @@
 using VelreTix.Common.Enums;
 using VelreTix.Common.Exceptions;
-using VelreTix.Common.Interfaces;
 using VelreTix.Common.Resources;
 using VelreTix.DomainModel;
 using VelreTix.Services;
 using VelreTix.Services.Analytics;
 using VelreTix.Services.Contracts;
-using VelreTix.Services.Contracts.Requests;
 using VelreTix.ViewModels.Validation;
 using VelreTix.ViewModels.ValidationRules;
 using Splat;

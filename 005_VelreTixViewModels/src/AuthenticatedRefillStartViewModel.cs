@@ -114,7 +114,7 @@ namespace VelreTix.ViewModels
             // items are removed from the order.
             Order.Refills = Items.Where(rx => rx.IsSelected).Select(rx =>
             {
-                var model = new RxRefillModel(refillStatus: null)
+                var model = new RxRefillModel()
                 {
                     PrescriptionNumber = rx.PrescriptionNumber,
                     PatientLastName = rx.PatientLastName?.ToUpper(),

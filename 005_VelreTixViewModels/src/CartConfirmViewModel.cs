@@ -12,6 +12,8 @@ using POPS.Xam;
 using Splat;
 using Xamarin.Forms;
 using Customer = POPS.Xam.Customer;
+using Address = POPS.Xam.Address;
+using Status = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {
@@ -640,7 +642,7 @@ namespace VelreTix.ViewModels
                     i = newList.Select(p => p.PatientNumber).ToList().IndexOf(item.ItemInfo.PatientNumber.GetValueOrDefault());
                 }
 
-                newList.ElementAt(i).Items.Add(new CartItemViewModel()
+                newList.ElementAt(i).Items.Add(new CartItemViewModel(null)
                 {
                     PrescriptionNumber = item.ItemInfo.PrescriptionNum + "-" + item.ItemInfo.StoreNum,
                     Cost = item.ItemInfo.PriceAmount.GetValueOrDefault(),

@@ -9,6 +9,7 @@ using VelreTix.DomainModel;
 using VelreTix.Services;
 using VelreTix.Services.Contracts;
 using Splat;
+using ResponseStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {

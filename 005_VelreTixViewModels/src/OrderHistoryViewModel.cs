@@ -266,7 +266,7 @@ namespace VelreTix.ViewModels
                 var itemList = patientsWithItems[index].Items.ToList();
                 // The item list is copied, extended and assigned back as a new collection rather
                 // than added to in place.
-                itemList.Add(new CartItemViewModel
+                itemList.Add(new CartItemViewModel(null)
                 {
                     Cost = item.ItemInfo.PriceAmount.GetValueOrDefault(),
                     MedicationName = item.ItemInfo.Medication.WrittenProductName,

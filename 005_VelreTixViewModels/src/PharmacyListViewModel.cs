@@ -7,7 +7,6 @@ using System.Windows.Input;
 using VelreTix.Common.Enums;
 using VelreTix.DomainModel;
 using VelreTix.Helpers;
-using VelreTix.Interfaces;
 using VelreTix.Services.Analytics;
 using VelreTix.Services.Contracts;
 using Splat;

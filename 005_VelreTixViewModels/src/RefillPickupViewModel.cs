@@ -121,7 +121,7 @@ namespace VelreTix.ViewModels
 	            facilityIds.Add(rx.RxFacilityID);
 	        }
 
-	        GetPharmacyListResponse resp = new GetPharmacyListResponse();
+	        DomainModel.GetPharmacyListResponse resp = new DomainModel.GetPharmacyListResponse();
 	        try
 	        {
 				resp = await _pharmacyService.SearchPharmacyByFacilityIdList(facilityIds.ToList());

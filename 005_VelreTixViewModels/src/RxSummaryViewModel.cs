@@ -5,11 +5,9 @@ using System.Threading.Tasks;
 using VelreTix.Common.Enums;
 using VelreTix.Common.Resources;
 using VelreTix.DomainModel;
-using VelreTix.Model.Common;
 using VelreTix.Services;
 using VelreTix.Services.Analytics;
 using VelreTix.Services.Contracts;
-using VelreTix.ViewModels.ViewModellers;
 using Splat;
 
 #endregion

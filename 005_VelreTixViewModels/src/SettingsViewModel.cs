@@ -2,12 +2,10 @@ using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using VelreTix.Common.Enums;
-using VelreTix.Model.Mappers;
 using VelreTix.SharedModel;
 using VelreTix.Services.Contracts;
 using Splat;
 using VelreTix.Services.Analytics;
-using VelreTix.Services.Enums;
 
 namespace VelreTix.ViewModels
 {
@@ -62,14 +60,14 @@ namespace VelreTix.ViewModels
                     throw new NullReferenceException("get customer failed due to null response");
                 }
 
-                if (response.ResponseStatus == Common.Enums.ResponseStatus.SecurityVerificationExpired)
+                if (response.ResponseStatus == DomainModel.VelreTixStatus.SecurityVerificationExpired)
                 {
                     Error = ViewModelError.SessionExpired;
                     return;
                 }
                 // This status is logged but not raised: the error is cleared and _customer stays
                 // null.
-                if (response.ResponseStatus == Common.Enums.ResponseStatus.SudoraAccessFail)
+                if (response.ResponseStatus == DomainModel.VelreTixStatus.SudoraAccessFail)
                 {
                     this.Log().Debug("get customer failed with the following status: '" + response.ResponseStatus + "'");
                     Error = ViewModelError.None;
@@ -78,7 +76,7 @@ namespace VelreTix.ViewModels
 
                 // Loading counts as successful here, yet _customer stays null, so the next call
                 // fetches again.
-                if (response.ResponseStatus == Common.Enums.ResponseStatus.PatientPrivacyConsentNA)
+                if (response.ResponseStatus == DomainModel.VelreTixStatus.PatientPrivacyConsentNA)
                 {
                     State = ViewModelState.LoadedSuccessfully;
                     return;

@@ -10,6 +10,7 @@ using VelreTix.DomainModel;
 using VelreTix.ViewModels.Validation;
 using Xamarin.Forms;
 using VelreTix.ViewModels.ValidationRules;
+using EwRxResponseStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {

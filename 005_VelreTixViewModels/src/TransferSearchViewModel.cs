@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using System;
 using Xamarin.Forms;
+using MitavelWebStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using VelreTix.Common.Enums;
-using VelreTix.Model.Caregivers;
 using VelreTix.Services.Analytics;
 using VelreTix.Services.Contracts;
 

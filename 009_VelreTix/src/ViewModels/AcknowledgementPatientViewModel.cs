@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using VelreTix.Common.Resources;
-using VelreTix.Common.Serialization;
-using VelreTix.Common.ViewModels;
 using VelreTix.DomainModel;
-using VelreTix.InterProcessCommunication;
 using VelreTix.Services;
 
 namespace VelreTix.ViewModels

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using VelreTix.Common.Enums;
 using VelreTix.DomainModel;
 using VelreTix.Services;
+using VelreTix.Services.Analytics;
 using Splat;
 using VelreTix.Common;
 using VelreTix.Common.Resources;

@@ -34,6 +34,15 @@ namespace VelreTix.Helpers
             return parts != null && parts.Length > 1 ? parts[1] : null;
         }
 
+        /// <summary>
+        /// An Rx barcode is 14 or 15 characters: the Rx number, then the facility id, then patient
+        /// details.
+        /// </summary>
+        public static bool IsValidRxBarcode(this string barCode)
+        {
+            return !string.IsNullOrEmpty(barCode) && barCode.Length >= 14 && barCode.Length <= 15;
+        }
+
         public static string ToTitleCase(string text)
         {
             return text == null ? null : CultureInfo.InvariantCulture.TextInfo.ToTitleCase(text.ToLowerInvariant());
@@ -42,7 +51,7 @@ namespace VelreTix.Helpers
         /// <summary>
         /// The digits of the text as a number; null when it holds none.
         /// </summary>
-        public static long? ConvertToLong(string text)
+        public static long? ConvertToLong(this string text)
         {
             long value;
             return long.TryParse(Regex.Replace(text ?? string.Empty, @"[^\d]", string.Empty), out value) ? value : (long?)null;
