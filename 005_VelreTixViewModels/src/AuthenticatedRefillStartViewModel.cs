@@ -220,7 +220,7 @@ namespace VelreTix.ViewModels
         /// <param name="list">List to be modified</param>
         /// <param name="item">Item to delete if already exists</param>
         /// <returns>true if duplicate not found | false if duplicate was found and cannot be removed</returns>
-        private bool RemoveDuplicate(IEnumerable<AuthenticatedRefillSummaryViewModel> list, RxSummaryViewModel item)
+        private bool RemoveDuplicate(ObservableCollection<AuthenticatedRefillSummaryViewModel> list, RxSummaryViewModel item)
         {
             var alreadyAdded = list.FirstOrDefault(rx => rx.RxNumber == item.RxNumber && rx.StoreNumber == item.StoreNumber);
 
@@ -239,9 +239,9 @@ namespace VelreTix.ViewModels
                     }
                     // The new item takes the medication name of the matching entry.
                     item.MedicationName = alreadyAdded.MedicationName;
-                    // Only the local parameter is reassigned here; the ListItems and ManualItems
-                    // properties are not changed by this line.
-                    list = new ObservableCollection<AuthenticatedRefillSummaryViewModel>(list.Where(rx => !rx.Equals(alreadyAdded)));
+                    // Removed from the ListItems or ManualItems collection itself, so the copy
+                    // added next is the only one.
+                    list.Remove(alreadyAdded);
                 }
                 else
                 {

@@ -165,9 +165,9 @@ namespace VelreTix.ViewModels
                     _userService.ShouldBioChallengeOnNextLoad = false;
                     this.Log().Debug("Login success");
                     // The push token is registered only after a valid session, before
-                    // Authenticated is raised.
+                    // LoginSuccess is raised.
                     await _userService.SaveAuthenticatedUserDeviceTokenForPushNotifications();
-                    State = ViewModelState.Authenticated;
+                    State = ViewModelState.LoginSuccess;
                 }
                 else
                 {

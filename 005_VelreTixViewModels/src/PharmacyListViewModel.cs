@@ -149,6 +149,7 @@ namespace VelreTix.ViewModels
             // Starts with an empty collection so Source never enumerates null before the first
             // load.
             Pharmacies = new ObservableCollection<PharmacyDetailViewModel>();
+            State = ViewModelState.None;
 
             InitCommands();
         }
@@ -219,12 +220,8 @@ namespace VelreTix.ViewModels
                         return;
                     }
 
-                    // On success IsFavorite is flipped. On any other status
-                    // ResetSelectedFavoritePharmacy flips it once as well.
-                    if (status == VelreTixStatus.Success)
-                    {
-                        selectedPharmacy.IsFavorite = !selectedPharmacy.IsFavorite;
-                    }
+                    // On success IsFavorite keeps the value the view set. On any other status
+                    // ResetSelectedFavoritePharmacy flips it back.
                     if (status != VelreTixStatus.Success)
                     {
                         ResetSelectedFavoritePharmacy(selectedPharmacy);

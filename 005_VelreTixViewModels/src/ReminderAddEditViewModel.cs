@@ -562,6 +562,7 @@ namespace VelreTix.ViewModels
         {
             var errors = new List<ViewModelError>();
             errors.AddRange(ChosenTitle.Errors);
+            errors.AddRange(ChosenWeekdays.Errors);
 
             return errors;
         }

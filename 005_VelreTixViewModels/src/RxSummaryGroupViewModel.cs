@@ -89,8 +89,8 @@ namespace VelreTix.ViewModels
 
                 TrackEvent(CategoryType.Rx_Action, "Rx List", "Hide");
 
-                // The full prescription number is sent, and the facility part is sent separately.
-                var status = await _rxService?.HidePrescription(new ShowHideRx(prescriptionNumber, facilityNumber, patientNumber));
+                // The 7-character rx part is sent, and the facility part is sent separately.
+                var status = await _rxService?.HidePrescription(new ShowHideRx(rxNumber, facilityNumber, patientNumber));
 
                 // On this status the error is set on this group, and the parent stays in Loading
                 // state.

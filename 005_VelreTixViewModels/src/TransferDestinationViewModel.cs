@@ -78,7 +78,7 @@ namespace VelreTix.ViewModels
             {
                 Order.Request.FacilityId = DestinationPharmacy.Value.FacilityID;
             }
-            OnPropertyChanged("Pharmacy");
+            OnPropertyChanged(nameof(DestinationPharmacy));
             OnPropertyChanged(nameof(PharmacyName));
             return isValidPharmacy;
         }

@@ -65,6 +65,7 @@ namespace VelreTix.ViewModels
             _deviceService = deviceService ?? Locator.Current.GetService<IDeviceService>();
 
             Pharmacies = new ObservableCollection<GooglePlacesItem>();
+            State = ViewModelState.NotInitialized;
 
             InitCommands();
         }
