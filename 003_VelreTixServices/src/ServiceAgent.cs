@@ -46,7 +46,7 @@ namespace VelreTix.Services
                     httpClient.DefaultRequestHeaders.TryAddWithoutValidation("User-Agent", userAgent);
                 }
 
-                return RestService.For<T>(httpClient);
+                return RestService.For<T>(httpClient, new RefitSettings(new NewtonsoftJsonContentSerializer()));
             };
 
             // Each priority gets its own HttpClient over its own NetCache handler, so requests are
