@@ -251,7 +251,7 @@ namespace VelreTix.DomainModel
         Archive_LastShown = 2003,
         BadRequest = 2004,
         CART_EXPIRED = 2005,
-        ChallengedEmailVerification = 2006,
+        ChallengedEmailVerification = INVALID_EMAIL_NOT_VERIFIED,
         ClickIdRequired = 2007,
         CodeInvalid = 2008,
         CreateSessionFailure = 2009,
