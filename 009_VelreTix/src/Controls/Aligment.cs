@@ -40,6 +40,17 @@ namespace VelreTix.Controls
         /// <summary>
 		/// No border
 		/// </summary>
-		NoBorder
+		NoBorder,
+        /// <summary>
+		/// Upper-case spellings the Android renderer uses
+		/// </summary>
+		LEFT = Left,
+		TOP = Top,
+		RIGHT = Right,
+		BOTTOM = Bottom,
+		TOP_LEFT = TopLeft,
+		TOP_RIGHT = TopRight,
+		BOTTOM_LEFT = BottomLeft,
+		BOTTOM_RIGHT = NoBorder + 1
     }
 }

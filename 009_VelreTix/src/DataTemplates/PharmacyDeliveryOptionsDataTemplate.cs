@@ -1,5 +1,6 @@
 using VelreTix.Common;
 using VelreTix.Extensions;
+using Splat;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
