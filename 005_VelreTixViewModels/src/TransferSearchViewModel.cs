@@ -14,6 +14,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using System;
 using Xamarin.Forms;
+using MitavelWebStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {
@@ -64,6 +65,7 @@ namespace VelreTix.ViewModels
             _deviceService = deviceService ?? Locator.Current.GetService<IDeviceService>();
 
             Pharmacies = new ObservableCollection<GooglePlacesItem>();
+            State = ViewModelState.NotInitialized;
 
             InitCommands();
         }
