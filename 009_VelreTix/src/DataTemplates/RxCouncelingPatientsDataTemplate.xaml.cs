@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace VelreTix.DataTemplates
 {
-    [XamlFilePath("DataTemplates/Orders/RxCouncelingPatientsDataTemplate.xaml")]
     public partial class RxCouncelingPatientsDataTemplate
     {
 	    public RxCouncelingPatientsDataTemplate ()

@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using VelreTix.Common.Resources;
 using VelreTix.ViewModels;
+using VelreTix.ViewModels.Patients;
 using Xamarin.Forms;
 
 namespace VelreTix.ValueConverters
