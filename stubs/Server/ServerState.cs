@@ -1242,7 +1242,10 @@ namespace VelreTix.Stubs.Server
             return Facade(Cart(customer), VelreTixStatus.OK);
         }
 
-        public FacadeResponseModel<OrderListModel> ConfirmCart(CustomerRecord customer, ConfirmOrderModel model)
+        /// <summary>
+        /// Makes the cart one pending order per pharmacy for the payment; a cart that costs nothing is placed at once.
+        /// </summary>
+        public FacadeResponseModel<OrderListModel> FinalizeCart(CustomerRecord customer, FinalizeRequestModel model)
         {
             var cart = CartItems(customer);
             if (cart.Count == 0)
@@ -1256,6 +1259,11 @@ namespace VelreTix.Stubs.Server
             foreach (var rx in cart)
             {
                 rx.PayState = PayState.Pending;
+            }
+
+            if (customer.ConfirmedOrders.All(o => (o.OrderTotal.BalanceDue ?? 0) == 0))
+            {
+                return ConfirmCart(customer, null);
             }
 
             return Facade(OrderList(customer, customer.ConfirmedOrders), VelreTixStatus.OK);
@@ -1285,9 +1293,9 @@ namespace VelreTix.Stubs.Server
         }
 
         /// <summary>
-        /// Places the confirmed orders: an authorized or zero-dollar order is paid, others stay as they are.
+        /// Places the finalized orders once each is authorized or costs nothing.
         /// </summary>
-        public FacadeResponseModel<OrderListModel> FinalizeCart(CustomerRecord customer, FinalizeRequestModel model)
+        public FacadeResponseModel<OrderListModel> ConfirmCart(CustomerRecord customer, ConfirmOrderModel model)
         {
             var orders = customer.ConfirmedOrders;
             if (orders == null)

@@ -23,15 +23,16 @@ namespace VelreTix.Tests
     /// </summary>
     public class ServerFixture : IDisposable
     {
+        // StagingSettings reads the server URL once per run, so each fixture's server takes this port;
+        // the classes that use the fixture share the "Server" collection and so never overlap.
+        private static readonly int _port = FreePort();
+
         private readonly Process _server;
 
         public ServerFixture()
         {
             TestDataDir.Use();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var port = _port;
             var url = $"http://127.0.0.1:{port}";
             Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", url);
 
@@ -61,6 +62,15 @@ namespace VelreTix.Tests
             locator.RegisterLazySingleton<IOrderService>(() => new OrderService());
         }
 
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
         private static void WaitUntilAnswering(string url)
         {
             using var client = new HttpClient();
@@ -86,6 +96,7 @@ namespace VelreTix.Tests
         }
     }
 
+    [Collection("Server")]
     public class ServerTests : IClassFixture<ServerFixture>
     {
         private readonly IUserService _userService = Locator.Current.GetService<IUserService>();
