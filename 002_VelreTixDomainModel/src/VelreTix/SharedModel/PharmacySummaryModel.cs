@@ -5,10 +5,10 @@ using VelreTix.DomainModel;
 namespace VelreTix.SharedModel
 {
     /// <summary>
-    /// A pharmacy's name, address, phone, position, facility number and opening hours. Equal when
+    /// DomainModel's PharmacySummary with a constructor and equality. Equal when
     /// the facility number and the other plain fields are equal; the hours are not compared.
     /// </summary>
-    public class PharmacySummaryModel : IEquatable<PharmacySummaryModel>
+    public class PharmacySummaryModel : PharmacySummary, IEquatable<PharmacySummaryModel>
     {
         public PharmacySummaryModel()
         {
@@ -28,20 +28,6 @@ namespace VelreTix.SharedModel
             this.FacilityID = FacilityID;
             this.HoursOfOperation = HoursOfOperation;
         }
-
-        public string ShoppingCenterName { get; set; }
-        public string Address { get; set; }
-        public string City { get; set; }
-        public string State { get; set; }
-        public string Zip { get; set; }
-        public string Phone { get; set; }
-        public string Fax { get; set; }
-        public double? Latitude { get; set; }
-        public double? Longitude { get; set; }
-        public string FacilityID { get; set; }
-        public List<PharmacyTime> HoursOfOperation { get; set; }
-        public string Status { get; set; }
-        public object ReplacementOfFacilityID { get; set; }
 
         public override bool Equals(object obj)
         {
