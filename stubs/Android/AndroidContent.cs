@@ -10,7 +10,10 @@ namespace Android.Content
 {
     public abstract class Context : Java.Lang.Object
     {
+        public const string AccessibilityService = "accessibility";
         public const string AlarmService = "alarm";
+        public const string ConnectivityService = "connectivity";
+        public const string LocationService = "location";
         public const string NotificationService = "notification";
         public const string ShortcutService = "shortcut";
 
@@ -41,7 +44,10 @@ namespace Android.Content
                 {
                     service = name switch
                     {
+                        AccessibilityService => new Views.Accessibility.AccessibilityManager(),
                         AlarmService => new App.AlarmManager(),
+                        ConnectivityService => new Net.ConnectivityManager(),
+                        LocationService => new Locations.LocationManager(),
                         NotificationService => new App.NotificationManager(),
                         ShortcutService => new PM.ShortcutManager(),
                         _ => null,
@@ -51,6 +57,20 @@ namespace Android.Content
                 return service;
             }
         }
+    }
+
+    /// <summary>Nothing is broadcast here (alarms never go off), so no receiver is called.</summary>
+    public abstract class BroadcastReceiver : Java.Lang.Object
+    {
+        public abstract void OnReceive(Context context, Intent intent);
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class BroadcastReceiverAttribute : Attribute
+    {
+        public bool Enabled { get; set; }
+
+        public bool Exported { get; set; }
     }
 
     public class Intent : Java.Lang.Object
@@ -119,6 +139,8 @@ namespace Android.Content
         }
 
         public virtual string GetStringExtra(string name) => _extras?.GetString(name);
+
+        public virtual int GetIntExtra(string name, int defaultValue) => _extras?.GetInt(name, defaultValue) ?? defaultValue;
 
         /// <summary>Same action, data and addressee; extras don't count.</summary>
         public virtual bool FilterEquals(Intent other)

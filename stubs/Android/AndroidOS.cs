@@ -1,5 +1,6 @@
 // Stand-in for the Android host's Android.OS, Android.Net, Android.Util and Android.Locations namespaces
-// (Mono.Android), written from the callers. Bundles and URIs keep plain values; the device reports fixed values.
+// (Mono.Android), written from the callers. Bundles and URIs keep plain values; the device reports fixed values;
+// the location manager knows only the fix the host sets.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +48,8 @@ namespace Android.OS
 
             public static string Release { get; set; } = "13";
         }
+
+        public static string Model { get; set; } = "Headless Phone";
     }
 }
 
@@ -80,6 +83,20 @@ namespace Android.Net
     }
 }
 
+namespace Android.Net
+{
+    /// <summary>The phone is online: it has the host's network.</summary>
+    public class ConnectivityManager : Java.Lang.Object
+    {
+        public virtual NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo();
+    }
+
+    public class NetworkInfo : Java.Lang.Object
+    {
+        public virtual bool IsConnected => true;
+    }
+}
+
 namespace Android.Util
 {
     public enum ComplexUnitType
@@ -103,7 +120,46 @@ namespace Android.Util
 
 namespace Android.Locations
 {
+    /// <summary>A fix: where a provider found the device.</summary>
     public class Location : Java.Lang.Object
     {
+        public Location(string provider)
+        {
+            Provider = provider;
+        }
+
+        public virtual string Provider { get; }
+
+        public virtual double Latitude { get; set; }
+
+        public virtual double Longitude { get; set; }
+    }
+
+    /// <summary>
+    /// There is no receiver here: a provider knows only the fix set through a test provider (the host's
+    /// location), and has none until then.
+    /// </summary>
+    public class LocationManager : Java.Lang.Object
+    {
+        public const string GpsProvider = "gps";
+        public const string NetworkProvider = "network";
+
+        private readonly Dictionary<string, Location> _lastKnown = new Dictionary<string, Location>();
+
+        public virtual Location GetLastKnownLocation(string provider)
+        {
+            lock (_lastKnown)
+            {
+                return _lastKnown.TryGetValue(provider, out Location location) ? location : null;
+            }
+        }
+
+        public virtual void SetTestProviderLocation(string provider, Location location)
+        {
+            lock (_lastKnown)
+            {
+                _lastKnown[provider] = location;
+            }
+        }
     }
 }

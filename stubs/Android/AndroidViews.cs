@@ -192,10 +192,37 @@ namespace Android.Views
 
 namespace Android.Views.Accessibility
 {
+    using System.Collections.Generic;
+
     public enum EventTypes
     {
         ViewClicked = 1,
         ViewFocused = 8,
+        Announcement = 16384,
+    }
+
+    public class AccessibilityEvent : Java.Lang.Object
+    {
+        private AccessibilityEvent(EventTypes eventType)
+        {
+            EventType = eventType;
+        }
+
+        public EventTypes EventType { get; }
+
+        public IList<Java.Lang.ICharSequence> Text { get; } = new List<Java.Lang.ICharSequence>();
+
+        public static AccessibilityEvent Obtain(EventTypes eventType) => new AccessibilityEvent(eventType);
+    }
+
+    /// <summary>No screen reader runs here, so accessibility is off and no event is spoken.</summary>
+    public class AccessibilityManager : Java.Lang.Object
+    {
+        public virtual bool IsEnabled => false;
+
+        public virtual void SendAccessibilityEvent(AccessibilityEvent e)
+        {
+        }
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Android host's AndroidX libraries (Xamarin.AndroidX.AppCompat and Xamarin.AndroidX.Core),
+// Stand-in for the Android host's AndroidX libraries (Xamarin.AndroidX.AppCompat, .Core and .Biometric),
 // written from the callers. There is no status bar or window here: notifications and toolbars keep plain values.
 using Android.App;
 using Android.Content;
@@ -84,6 +84,29 @@ namespace AndroidX.Core.App
 
         public void Cancel(int id)
         {
+        }
+    }
+}
+
+namespace AndroidX.Biometric
+{
+    /// <summary>The phone has no biometric sensor.</summary>
+    public class BiometricManager : Java.Lang.Object
+    {
+        public const int BiometricSuccess = 0;
+        public const int BiometricErrorNoHardware = 12;
+
+        private BiometricManager()
+        {
+        }
+
+        public static BiometricManager From(Context context) => new BiometricManager();
+
+        public virtual int CanAuthenticate(int authenticators) => BiometricErrorNoHardware;
+
+        public static class Authenticators
+        {
+            public const int BiometricWeak = 255;
         }
     }
 }

@@ -237,8 +237,20 @@ namespace Java.Util
     {
     }
 
+    /// <summary>The phone's language is the culture the host runs with.</summary>
     public class Locale : Java.Lang.Object
     {
+        private readonly string _tag;
+
+        private Locale(string tag)
+        {
+            _tag = tag;
+        }
+
+        public static Locale Default => new Locale(System.Globalization.CultureInfo.CurrentUICulture.Name);
+
+        /// <summary>An IETF tag such as "en-US"; "und" when no language is set.</summary>
+        public virtual string ToLanguageTag() => string.IsNullOrEmpty(_tag) ? "und" : _tag;
     }
 
     public class HashSet : Java.Lang.Object

@@ -1,5 +1,5 @@
 // Stand-in for the Android host's Google Play Services (Xamarin.GooglePlayServices.Basement and .Maps), Firebase
-// (Xamarin.Firebase.Common) and MSAL's Android helper (Microsoft.Identity.Client), written from the callers.
+// (Xamarin.Firebase.Common, .Iid) and MSAL's Android helper (Microsoft.Identity.Client), written from the callers.
 // No map is drawn here: the map keeps its markers and settings and reports an empty view.
 using System;
 using System.Collections.Generic;
@@ -246,6 +246,21 @@ namespace Firebase
         {
             return _instance ??= new FirebaseApp();
         }
+    }
+}
+
+namespace Firebase.Iid
+{
+    /// <summary>The app install's push token: made once per run here, as no messaging server is reached.</summary>
+    public sealed class FirebaseInstanceId : Java.Lang.Object
+    {
+        private FirebaseInstanceId()
+        {
+        }
+
+        public static FirebaseInstanceId Instance { get; } = new FirebaseInstanceId();
+
+        public string Token { get; } = Guid.NewGuid().ToString("N");
     }
 }
 

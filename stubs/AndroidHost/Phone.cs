@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Text;
 using Android.App;
 using Android.Content;
+using Android.Locations;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -46,11 +47,12 @@ namespace AndroidHost
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(this, "Xamarin.ShowActionSheet", OnActionSheet);
         }
 
-        /// <summary>
-        /// Where the phone is, for the app's location service to read. The Android stand-in has no location source
-        /// yet, so the host only keeps it.
-        /// </summary>
-        public static (double Latitude, double Longitude)? Location { get; set; }
+        /// <summary>Where the phone is: the fix the location manager's GPS provider gives the app from now on.</summary>
+        public static void SetLocation(double latitude, double longitude)
+        {
+            var manager = (LocationManager)Android.App.Application.Context.GetSystemService(Context.LocationService);
+            manager.SetTestProviderLocation(LocationManager.GpsProvider, new Location(LocationManager.GpsProvider) { Latitude = latitude, Longitude = longitude });
+        }
 
         public Activity Activity { get; private set; }
 

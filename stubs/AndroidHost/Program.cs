@@ -406,7 +406,7 @@ namespace AndroidHost
                 && double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out double latitude)
                 && double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double longitude))
             {
-                Phone.Location = (latitude, longitude);
+                Phone.SetLocation(latitude, longitude);
                 return true;
             }
             return false;
