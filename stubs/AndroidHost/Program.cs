@@ -69,6 +69,7 @@ namespace AndroidHost
             {
                 Environment.SetEnvironmentVariable("VELRETIX_DATA_DIR", Path.GetFullPath(".phone-data"));
             }
+            UseAppFolders(Environment.GetEnvironmentVariable("VELRETIX_DATA_DIR"));
 
             _activityType = Phone.FindLauncherActivity();
             if (_activityType == null)
@@ -410,6 +411,17 @@ namespace AndroidHost
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// The app's private folders are in the phone's data folder, as on Android: its home, so that the documents
+        /// folder (where the app keeps its database) and the local data folder are there.
+        /// </summary>
+        private static void UseAppFolders(string dataDir)
+        {
+            Environment.SetEnvironmentVariable("HOME", Path.GetFullPath(dataDir));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify));
         }
 
         /// <summary>The phone's language: the culture of every thread from now on.</summary>
