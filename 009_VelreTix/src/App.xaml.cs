@@ -153,7 +153,7 @@ namespace VelreTix
                 }
 
                 homeView.OnStateChanged(homeView,
-                    new ViewModelStateChangedEventArgs(ViewModelState.Loading, ViewModelState.LoadingComplete));
+                    new ViewModelStateChangedEventArgs(ViewModelState.LoadingComplete, ViewModelState.Loading));
 
                 // Order matters. Validation may swap MainPage for UnavailableView and set
                 // _isUnavailableViewEnabled, which then suppresses onboarding below.
@@ -163,7 +163,7 @@ namespace VelreTix
                 await AutoLogin(homeView);
 
                 homeView.OnStateChanged(homeView,
-                    new ViewModelStateChangedEventArgs(ViewModelState.LoadingComplete, ViewModelState.Loading));
+                    new ViewModelStateChangedEventArgs(ViewModelState.Loading, ViewModelState.LoadingComplete));
 
                 // Onboarding is skipped when a quick refill selector is open, when a shortcut
                 // launched the app, or when the app is unavailable.

@@ -10,7 +10,7 @@ namespace VelreTix.Utils
 {
     public static class TransferUtil
 	{
-		public static RxTransferPharmacy MapSourcePharmacy(PharmacySummary pharmacy)
+		public static RxTransferPharmacy MapSourcePharmacy(this PharmacySummary pharmacy)
 		{
 			if (pharmacy == null)
 			{
@@ -32,7 +32,7 @@ namespace VelreTix.Utils
 			};
 		}
 
-		public static RxTransferPharmacy MapSourcePharmacy(GooglePlaceDetailsResponse pharmacy)
+		public static RxTransferPharmacy MapSourcePharmacy(this GooglePlaceDetailsResponse pharmacy)
 		{
 			if (pharmacy?.RequestResult == null)
 			{
@@ -80,7 +80,7 @@ namespace VelreTix.Utils
 		/// Unlike the other overloads there is no null check, and the address fields are left
 		/// unset.
 		/// </summary>
-		public static RxTransferPharmacy MapSourcePharmacy(PharmacyModel pharmacyModel)
+		public static RxTransferPharmacy MapSourcePharmacy(this PharmacyModel pharmacyModel)
 		{
 			return new RxTransferPharmacy
 			{

@@ -4,12 +4,11 @@ using System.Threading.Tasks;
 using VelreTix.Controls;
 using VelreTix.DataTemplates;
 using VelreTix.Extensions;
-using VelreTix.Models;
+using VelreTix.Helpers;
 using VelreTix.Services;
-using VelreTix.Services.Api;
-using VelreTix.Services.User;
-using VelreTix.Views.Payments;
 using VelreTix.ValueConverters;
+using VelreTix.ViewModels;
+using Splat;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -19,60 +18,16 @@ namespace VelreTix.Views
     public partial class CartReceiptView : ViewBase
     {
         private bool _displayingMore;
-        private readonly PharmacyService _pharmacyService;
 
         private Label viewMoreButton;
         private StackLayout moreDetails;
 
-        public CartReceiptView(Cart cart)
+        public CartReceiptView(OrderHistoryItemViewModel cart)
         {
             InitializeComponent();
             BindingContext = cart;
-            _pharmacyService = DependencyService.Resolve<PharmacyService>();
             // The details panel always starts collapsed, matching _displayingMore being false.
             moreDetails.IsVisible = false;
-        }
-
-        public async Task Initialize()
-        {
-            var cart = BindingContext as Cart;
-            
-            //After a user checks out the first time, they are an existing user
-            DependencyService.Get<IUserService>().User.IsNewUser = false;
-
-            // The French currency code is only set when a patient is located in "FRA"; otherwise
-            // the prepend converter adds no currency prefix.
-            if (cart != null && cart.Patients.Any(p => p.Location.CountryCode.Equals("FRA", System.StringComparison.OrdinalIgnoreCase)))
-            {
-                // This is the same converter instance bound to the order number, count and total
-                // labels, so setting PrependedText here changes all three.
-                var stringConverter = Resources["prependConverter"] as StringPrependConverter;
-                if (stringConverter != null)
-                {
-                    stringConverter.PrependedText = cart.Patients
-                       .Where(p => p.Location.CountryCode.Equals("FRA", System.StringComparison.OrdinalIgnoreCase))
-                       .Select(item => item.Location.CurrencyCode + " ").FirstOrDefault();
-                }
-            }
-            
-            try
-            {
-                if (cart != null && cart.Type != CartType.Clinic)
-                {
-                    // ConfigureAwait(true) keeps the continuation on the UI thread, because
-                    // setting cart.Pharmacy updates bound labels and the map.
-                    var pharmacy = await _pharmacyService.GetPharmacy(cart.Pharmacy.PharmacySummary.PharmacyId).ConfigureAwait(true);
-                    if (pharmacy != null)
-                    {
-                        cart.Pharmacy = pharmacy;
-                        return;
-                    }
-                }
-            }
-            catch (ApiException)
-            {
-                // logged by Api Service already
-            }
         }
 
         async void PhoneButton_Clicked(object sender, System.EventArgs e)
@@ -90,15 +45,45 @@ namespace VelreTix.Views
             if (_displayingMore)
             {
                 moreDetails.IsVisible = false;
-                viewMoreButton.Text = GlobalResources.Translate("ORDER_CONF_ORDER_SHOW_MORE");
+                viewMoreButton.Text = Translate("ORDER_CONF_ORDER_SHOW_MORE");
                 _displayingMore = false;
             }
             else
             {
                 moreDetails.IsVisible = true;
-                viewMoreButton.Text = GlobalResources.Translate("ORDER_CONF_ORDER_SHOW_LESS");
+                viewMoreButton.Text = Translate("ORDER_CONF_ORDER_SHOW_LESS");
                 _displayingMore = true;
             }
+        }
+
+        async void ContinueButton_Clicked(object sender, EventArgs e)
+        {
+            // The receipt ends the checkout: back to the page the cart was opened from.
+            await Navigation.PopToRootAsync();
+        }
+
+        private Task ProcessPharmacyPhoneCall(string phoneNumber)
+        {
+            var number = phoneNumber.ConvertToLong();
+            return number == null ? Task.CompletedTask : Locator.Current.GetService<IDeviceService>().CallNumber(number.Value);
+        }
+
+        /// <summary>
+        /// One card payment of the order: card and number, the kind of transaction and its amount.
+        /// </summary>
+        private View LoadPaymentSummaryTemplate()
+        {
+            var card = new Label { TextColor = FromApplication<Color>("DarkGrey") };
+            card.SetBinding(Label.TextProperty, new Binding("CardNumber", converter: (IValueConverter)Resources["cardConverter"]));
+            var type = new Label { TextColor = FromApplication<Color>("GreyText") };
+            type.SetBinding(Label.TextProperty, new Binding("TransactionType", converter: (IValueConverter)Resources["transactionTypeConverter"]));
+            var amount = new Label { HorizontalOptions = LayoutOptions.EndAndExpand, TextColor = FromApplication<Color>("DarkGrey") };
+            amount.SetBinding(Label.TextProperty, new Binding("Amount", converter: (IValueConverter)Resources["currencyConverter"]));
+            return new StackLayout
+            {
+                Orientation = StackOrientation.Horizontal,
+                Children = { new StackLayout { Spacing = 2, Children = { card, type } }, amount }
+            };
         }
 
         private static string Translate(string key)

@@ -1,13 +1,20 @@
 using VelreTix.Services;
-using VelreTix.Views.Popups;
 using Rg.Plugins.Popup.Extensions;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using VelreTix.Media;
 using System.Reactive.Threading.Tasks;
-using VelreTix.Services.API;
 using VelreTix.Controls;
+using System.Linq;
+using System.Threading.Tasks;
+using Splat;
+using VelreTix.Common;
+using VelreTix.Common.Enums;
+using VelreTix.Extensions;
+using VelreTix.Model;
+using VelreTix.Utils;
+using VelreTix.ViewModels;
+using VelreTix.Views.BasePages.BaseHelpers;
 
 namespace VelreTix.Views
 
@@ -19,7 +26,7 @@ namespace VelreTix.Views
         /// Fields are assigned by the hand-written InitializeComponent below.
         /// </summary>
         private StackLayout MainContent;
-        private ImageButton MarketingImage;
+        private Xamarin.Forms.ImageButton MarketingImage;
         private Label MarketingTitle;
         private Label MarketingText;
         private TileWithImageButton quickRefillTooltipTarget;
@@ -37,27 +44,14 @@ namespace VelreTix.Views
 
         protected override void OnAppearing()
         {
-            // Started but not awaited, so the root check never delays appearing.
-            var task = IsDeviceRootedOrJailBroken();
             base.OnAppearing();
 
             // Waits two seconds before the offline reminder. Returning false from the callback
             // stops the timer after one run.
-            if (!NetworkReachabilityService.IsReachable)
+            if (Locator.Current.GetService<IDeviceService>()?.IsConnected() == false)
                 Device.StartTimer(TimeSpan.FromSeconds(2), showConnectionFailedSnackbar);
 
-            if (AnalyticsService.Instance.IsAnalyticsReady)
-                AnalyticsService.Instance.NavigationEvent(EventAnalyticsRequest.From(this));
-        }
-
-        private async System.Threading.Tasks.Task IsDeviceRootedOrJailBroken()
-        {
-            if (CrossDeviceRootStatus.Instance != null)
-            {
-                var result = await CrossDeviceRootStatus.Instance.IsDeviceRootedOrJailBroken();
-            }
-
-
+            Locator.Current.GetService<IAnalyticsService>()?.TrackScreenView(nameof(HomeView));
         }
 
         bool showConnectionFailedSnackbar()
@@ -73,8 +67,8 @@ namespace VelreTix.Views
         public HomeView()
 		{
 			Title = $"HOME_TITLE".Translate();
-            UiComponentsService.Instance.Component(this);
             InitializeComponent();
+            SetPayNowCount(0);
 			LoadApplicationState();
 		}
 
@@ -167,7 +161,7 @@ namespace VelreTix.Views
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 Spacing = 20
             };
-            MarketingImage = new ImageButton
+            MarketingImage = new Xamarin.Forms.ImageButton
             {
                 Source = ImageSource.FromFile("marketing_icon"),
                 VerticalOptions = LayoutOptions.FillAndExpand,
@@ -354,6 +348,24 @@ namespace VelreTix.Views
             AddPatientTileLink.Source = "add_patient_home_screen";
             AddPatientTileLink.OnButtonClick += OpenAddPatientViewhandler;
             Authenticated.Children.Add(AddPatientTileLink);
+
+            var rxItem = new LineItem { MinimumHeightRequest = 70, BackgroundColor = Color.White };
+            rxItem.Text = "MENU_LABEL_RX".Translate();
+            rxItem.Source = "info_list_item_icon";
+            rxItem.OnButtonClick += OpenRxViewHandler;
+            Authenticated.Children.Add(rxItem);
+
+            var patientsItem = new LineItem { MinimumHeightRequest = 70, BackgroundColor = Color.White };
+            patientsItem.Text = "MENU_LABEL_PATIENTS".Translate();
+            patientsItem.Source = "info_list_item_icon";
+            patientsItem.OnButtonClick += OpenPatientsViewHandler;
+            Authenticated.Children.Add(patientsItem);
+
+            var settingsItem = new LineItem { MinimumHeightRequest = 70, BackgroundColor = Color.White };
+            settingsItem.Text = "MENU_LABEL_SETTINGS".Translate();
+            settingsItem.Source = "info_list_item_icon";
+            settingsItem.OnButtonClick += OpenSettingsViewHandler;
+            Authenticated.Children.Add(settingsItem);
             MainContent.Children.Add(Authenticated);
 
             // Guest login and sign-up
@@ -447,9 +459,14 @@ namespace VelreTix.Views
             PageContent = scrollView;
         }
 
-        public void OpenQuickRefillViewHandler(object sender, EventArgs e)
+        public async void OpenQuickRefillViewHandler(object sender, EventArgs e)
         {
-            Navigation.PushModalAsync(new QuickRefillView());
+            var quickRefillPage = await QuickRefillViewUtil.OpenQuickRefillPage();
+            // A null page means the selector was cancelled or is already open.
+            if (quickRefillPage != null)
+            {
+                await Navigation.PushAsyncSingle(quickRefillPage);
+            }
         }
 
         /// <summary>
@@ -479,65 +496,118 @@ namespace VelreTix.Views
 
         public async void OpenTransferViewhandler(object sender, System.EventArgs e)
         {
-            await Navigation.PushModalAsync(new TransferView());
+            await Navigation.PushAsyncSingle(new TransferPatientInfo());
         }
 
         public async void OpenAddReminderViewhandler(object sender, System.EventArgs e)
         {
-            await Navigation.PushModalAsync(new ReminderView());
+            await Navigation.PushAsyncSingle(new RemindersView());
         }
 
         /// <summary>
-        /// Runs from the constructor as async void, so the page can show before the cached state
-        /// arrives. Any non-authenticated state logs out and caches session data before the guest
-        /// section is shown.
+        /// Shows the signed-in tiles or the log in and sign up buttons, after the user service's
+        /// signed-in state. A signed-out user has nothing to pay, so the badge is hidden.
         /// </summary>
-        private async void LoadApplicationState()
+        private void LoadApplicationState()
         {
-            var applicationState = await AuthenticationService.Instance.GetApplicationStateFromCache();
+            var isAuthenticated = Locator.Current.GetService<IUserService>()?.IsAuthenticated() == true;
 
-            if (applicationState == ApplicationState.Authenticated)
+            if (isAuthenticated)
             {
                 this.Anonymous.IsVisible = false;
                 this.Authenticated.IsVisible = true;
             }
             else
             {
-                await LogoutAndCacheSessionData();
+                SetPayNowCount(0);
                 this.Anonymous.IsVisible = true;
                 this.Authenticated.IsVisible = false;
             }
         }
 
-
+        /// <summary>
+        /// Shows the sections for the current signed-in state and the app's version.
+        /// </summary>
+        public Task RefreshView()
+        {
+            LoadApplicationState();
+            AppVersionLabel.Text = Locator.Current.GetService<IDeviceService>()?.GetVersion();
+            return Task.CompletedTask;
+        }
 
         /// <summary>
-        /// Cart count syncs before the sections are swapped, so the signed-in tiles appear only
+        /// Counts the signed-in user's prescriptions that can be paid for now and shows the count
+        /// on the pay badge.
+        /// </summary>
+        public async Task GetAndShowEligibleRxs()
+        {
+            if (Locator.Current.GetService<IUserService>()?.IsAuthenticated() != true)
+            {
+                SetPayNowCount(0);
+                return;
+            }
+
+            var rxViewModel = new RxViewModel();
+            await rxViewModel.RefreshPrescriptions();
+            await rxViewModel.GetPayStates();
+            SetPayNowCount(rxViewModel.StatusGroups?
+                .SelectMany(group => group.ItemsByLocation ?? Enumerable.Empty<RxSummaryByLocationViewModel>())
+                .SelectMany(location => location.Items ?? Enumerable.Empty<RxSummaryViewModel>())
+                .Count(rx => rx.IsPayEligible) ?? 0);
+        }
+
+        /// <summary>
+        /// Runs the onboarding dialogs; when none is shown, the quick refill and transfer
+        /// tooltips the user has not seen yet.
+        /// </summary>
+        public async Task PromptOnboarding()
+        {
+            if (await OnboardingUtil.CheckForDialogs(this))
+            {
+                return;
+            }
+
+            if (!TooltipUtil.CheckForTooltip(TooltipUtil.HAS_SEEN_QUICK_REFILL_TOOLTIP, quickRefillTooltip, quickRefillTooltipTarget))
+            {
+                TooltipUtil.CheckForTooltip(TooltipUtil.HAS_SEEN_TRANSFER_TOOLTIP, transferTooltip, transferTooltipTarget);
+            }
+        }
+
+        private void DisplayConnectionReminder()
+        {
+            BaseHelper.DisplayErrorMessage(ViewModelError.NoConnectivity, this);
+        }
+
+        /// <summary>
+        /// Pay count syncs before the sections are swapped, so the signed-in tiles appear only
         /// after that await finishes.
         /// </summary>
-        protected override async void OnAuthenticationSuccessful(object sender, System.EventArgs e)
+        protected async void OnAuthenticationSuccessful(object sender, System.EventArgs e)
         {
-            base.OnAuthenticationSuccessful(sender, e);
-            await SyncCartCount();
+            await GetAndShowEligibleRxs();
             this.Anonymous.IsVisible = false;
             this.Authenticated.IsVisible = true;
         }
 
-        protected override async void OnAuthenticationFailed(object sender, System.EventArgs e)
+        protected void OnAuthenticationFailed(object sender, System.EventArgs e)
         {
-            base.OnAuthenticationFailed(sender, e);
-            await LogoutAndCacheSessionData();
+            SetPayNowCount(0);
             this.Anonymous.IsVisible = true;
             this.Authenticated.IsVisible = false;
         }
 
-        public void OpenPharmacySearchPageHandler(object sender, System.EventArgs e)
+        public async void OpenPharmacySearchPageHandler(object sender, System.EventArgs e)
         {
-            Navigation.PushModalAsync(new PharmacyLocatorView(this));
+            await Navigation.PushAsyncSingle(new PharmacySearchView());
         }
-        public void OpenFaqPageHandler(object sender, System.EventArgs e)
+        public async void OpenFaqPageHandler(object sender, System.EventArgs e)
         {
-            Navigation.PushModalAsync(new FAQView());
+            var settings = Locator.Current.GetService<ISettings>();
+            await Navigation.PushAsyncSingle(new GenericWebView(new GenericWebViewParameters
+            {
+                Url = settings?.VELRETIX_FAQ_URL,
+                Title = "FAQ_TITLE".Translate()
+            }));
         }
 
         /// <summary>
@@ -556,72 +626,70 @@ namespace VelreTix.Views
                 MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_02";
             }
 
-            this.quickRefillTooltip.IsVisible = false;
+            TooltipUtil.HideTooltip(TooltipUtil.HAS_SEEN_QUICK_REFILL_TOOLTIP, this.quickRefillTooltip);
         }
 
         public void DismissTransferTooltipHandler(object sender, EventArgs e)
         {
-            this.transferTooltip.IsVisible = false;
+            TooltipUtil.HideTooltip(TooltipUtil.HAS_SEEN_TRANSFER_TOOLTIP, this.transferTooltip);
         }
-public void OpenAddPatientViewhandler(object sender, EventArgs e)
+public async void OpenAddPatientViewhandler(object sender, EventArgs e)
         {
 
-            Navigation.PushModalAsync(new AddPatientInfoView("addpatient"));
+            await Navigation.PushAsyncSingle(new AddPatientView());
         }
 
-		public void OpenRegisterViewHandler(object sender, EventArgs e)
+		public async void OpenRegisterViewHandler(object sender, EventArgs e)
 		{
-            var viewModel = new RegisterViewModel();
-
-            var registerView = new RegisterView();
-            registerView.ViewModel = viewModel;
-
-
-            Navigation.PushModalAsync(registerView);
-           
-
+            await Navigation.PushAsyncSingle(new RegistrationStartView(RegistrationFlow.Register));
 		}
 
-		public void OpenLoginViewHandler(object sender, EventArgs e)
+		public async void OpenLoginViewHandler(object sender, EventArgs e)
 		{
-            var viewModel = new LoginViewModel();
-
             var loginView = new LoginView();
-            loginView.ViewModel = viewModel;
+            loginView.OnLogInSuccess += (s, args) => OnAuthenticationSuccessful(s, args);
 
-            Navigation.PushModalAsync(loginView);
+            await Navigation.PushAsyncSingle(loginView);
 		}
 
-        /// <summary>
-        /// Pops the current modal first, then switches to the account tab, so order history opens
-        /// inside the tabbed view and not over a modal.
-        /// </summary>
         public async void OpenOrderHistoryViewhandler(object sender, EventArgs e)
         {
-            await Navigation.PopModalAsync();
-	        TabbedView.Instance.OpenMyAccount();
-            SideMenuView.Instance.CurrentContent = null;
+            await Navigation.PushAsyncSingle(new OrderHistoryView());
+        }
 
+        public async void OpenRxViewHandler(object sender, EventArgs e)
+        {
+            await Navigation.PushAsyncSingle(new RxView());
+        }
+
+        public void OpenPatientsViewHandler(object sender, EventArgs e)
+        {
+            NavigateTo(MainMenuPage.Patients);
+        }
+
+        public async void OpenSettingsViewHandler(object sender, EventArgs e)
+        {
+            await Navigation.PushAsyncSingle(new SettingsView());
         }
 
         /// <summary>
-        /// The badge's visibility picks the target. With no badge this opens quick refill, and with
-        /// a visible badge (count above zero) it opens the pay modal. SetPayNowCount therefore
-        /// decides where this tile leads.
+        /// The badge's visibility picks the target. With no badge this opens the pharmacy search
+        /// the tile is named after, and with a visible badge (count above zero) the cart to pay.
+        /// SetPayNowCount therefore decides where this tile leads.
         /// </summary>
-        public void MultipleButtonHandler(object sender, EventArgs e)
+        public async void MultipleButtonHandler(object sender, EventArgs e)
         {
 
           if (!(payNowCountFrame.IsVisible))
           {
               MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_01";
 
-               Navigation.PushModalAsync(new QuickRefillView());
+               await Navigation.PushAsyncSingle(new PharmacySearchView());
           }
           else
           {
             MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_02";
-            Navigation.PushModalAsync(new PayModalView());
+            await Navigation.PushAsyncSingle(new CartView());
           } 
 
 

@@ -1,5 +1,4 @@
 using System;
-using MitavelOnlinePayments.Wrapper;
 using VelreTix.Common.Resources;
 using VelreTix.Common;
 using VelreTix.Extensions;

@@ -187,13 +187,13 @@ namespace VelreTix.Views
             // All popups are cleared first so the sign-up view is not pushed underneath a popup
             // that is still showing.
             await PopupNavigation.Instance.PopAllAsync();
-            await (_viewBase?.Navigation.PushAsyncSingle(new RegistrationSignUpFullView(new RegisterAttachModel() {Email = _email})));
+            await (_viewBase?.Navigation.PushAsyncSingle(new RegistrationSignUpFullView(new RegisterAttachModel() {Email = _email})) ?? Task.CompletedTask);
         }
 
         async void MinorPetRegistration_Clicked(object sender, EventArgs e)
         {
             await PopupNavigation.Instance.PopAllAsync();
-            await (_viewBase?.Navigation.PushAsyncSingle(new RegistrationSignUpFullView(new RegisterAttachModel() {IsSelfRelation = false, RegisterToken = _registerToken, Email = _email})));
+            await (_viewBase?.Navigation.PushAsyncSingle(new RegistrationSignUpFullView(new RegisterAttachModel() {IsSelfRelation = false, RegisterToken = _registerToken, Email = _email})) ?? Task.CompletedTask);
         }
 
         async void QuickRefill_Clicked(object sender, EventArgs e)
@@ -206,7 +206,7 @@ namespace VelreTix.Views
             
             var refillStart = await quickRefillTask;
             if (refillStart != null)
-                await _viewBase?.Navigation.PushAsyncSingle(refillStart);
+                await (_viewBase?.Navigation.PushAsyncSingle(refillStart) ?? Task.CompletedTask);
         }
 
         async void LoginView_OnLogInSuccess(object sender, EventArgs e)
@@ -240,9 +240,9 @@ namespace VelreTix.Views
             {
                 await (currentView?.DisplayAlert(Translator.GetText("GEN_TITLE_ALERT_ERROR"),
                                                         Translator.GetText("GEN_TEXT_ALERT_ERROR"),
-                                                        Translator.GetText("GEN_BTN_OK")));
+                                                        Translator.GetText("GEN_BTN_OK")) ?? Task.CompletedTask);
                 
-                currentView.NavigateTo(MainMenuPage.Main);
+                currentView?.NavigateTo(MainMenuPage.Main);
                 return;
             }
 
@@ -255,7 +255,7 @@ namespace VelreTix.Views
             // pages that led here.
             NavigationPage.SetHasBackButton(view, false);
             
-            await currentView?.Navigation.PushAsyncSingle(view);
+            await (currentView?.Navigation.PushAsyncSingle(view) ?? Task.CompletedTask);
         }
         
         async void LoginButton_Clicked(object sender, EventArgs e)
@@ -267,7 +267,7 @@ namespace VelreTix.Views
             var loginView = new LoginView(_email, _registerToken);
             loginView.OnLogInSuccess += LoginView_OnLogInSuccess;
             
-            await _viewBase?.Navigation.PushAsyncSingle(loginView);
+            await (_viewBase?.Navigation.PushAsyncSingle(loginView) ?? Task.CompletedTask);
         }
 
         /// <summary>

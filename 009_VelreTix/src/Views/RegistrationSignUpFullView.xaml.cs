@@ -23,7 +23,7 @@ namespace VelreTix.Views
             zipEntry = new BorderlessEntry();
             emailEntry = new BorderlessEntry();
             passwordEntry = new BorderlessEntry();
-            passwordHelpTarget = new ImageButton();
+            passwordHelpTarget = new Xamarin.Forms.ImageButton();
             confPasswordEntry = new BorderlessEntry();
             termsOfUseLabel = new SpannableLabel();
             termsOfUseButton = new Button();

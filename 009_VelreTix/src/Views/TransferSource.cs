@@ -1,6 +1,4 @@
-using VelreTix.Common.Controls;
 using VelreTix.Common.Constants;
-using VelreTix.Common.DeviceInterfaces;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
 using VelreTix.Controls;

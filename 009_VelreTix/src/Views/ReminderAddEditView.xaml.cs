@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using VelreTix.Common.Enums;
+using VelreTix.Common.EventArgs;
+using VelreTix.Common.Resources;
+using VelreTix.DomainModel;
+using VelreTix.ViewModels;
+using Xamarin.Forms.Xaml;
+
+namespace VelreTix.Views
+{
+    /// <summary>
+    /// A medication reminder: its name, prescription, how often, from when and at what times.
+    /// Without a reminder a new one is made.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ReminderAddEditView : ViewBase
+    {
+        readonly ReminderAddEditViewModel _vm;
+        bool _isLoaded;
+
+        public ReminderAddEditView(List<RxReminder> existingReminders = null, RxReminder reminder = null, string newReminderName = null)
+        {
+            _vm = new ReminderAddEditViewModel(Translator.GetText("REMINDER_VIEW_TITLE"), existingReminders, reminder, newReminderName);
+            BindingContext = _vm;
+            InitializeComponent();
+
+            recurrencePicker.Items.Add(Translator.GetText("REMINDER_ADD_RECURRENCE_DAILY"));
+            recurrencePicker.Items.Add(Translator.GetText("REMINDER_ADD_RECURRENCE_WEEKLY"));
+            recurrencePicker.SelectedIndex = _vm.ChosenRecurrenceType;
+            if (reminder != null)
+            {
+                Title = Translator.GetText("REMINDER_DETAILVIEW_TITLE_EDIT");
+            }
+        }
+
+        async void Save_Clicked(object sender, EventArgs e)
+        {
+            if (_vm.IsReminderSaved())
+            {
+                await Navigation.PopAsync();
+            }
+        }
+
+        async void Delete_Clicked(object sender, EventArgs e)
+        {
+            var delete = await DisplayAlert(Translator.GetText("REMINDER_DEL_ALERT_TITLE"), Translator.GetText("REMINDER_DEL_ALERT_TEXT"), Translator.GetText("REMINDER_DEL_ALERT_OK"), Translator.GetText("GEN_BTN_CANCEL"));
+            if (!delete)
+            {
+                return;
+            }
+
+            _vm.DeleteReminderCommand.Execute(null);
+            if (_vm.State == ViewModelState.Loaded)
+            {
+                await Navigation.PopAsync();
+            }
+        }
+
+        void ViewModelStateChangedHandler(object sender, ViewModelStateChangedEventArgs e)
+        {
+            OnStateChanged(sender, e);
+        }
+
+        protected override async void OnAppearing()
+        {
+            base.OnAppearing();
+            saveButton.Clicked += Save_Clicked;
+            deleteButton.Clicked += Delete_Clicked;
+            _vm.OnStateChanged += ViewModelStateChangedHandler;
+
+            if (!_isLoaded)
+            {
+                _isLoaded = true;
+                await _vm.LoadPrescriptions();
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            saveButton.Clicked -= Save_Clicked;
+            deleteButton.Clicked -= Delete_Clicked;
+            _vm.OnStateChanged -= ViewModelStateChangedHandler;
+        }
+    }
+}
