@@ -20,7 +20,11 @@ namespace AndroidHost
         private const string Commands = "commands: tap <text> | type <name> = <text> | toggle <name> | pick <name> = <item> | answer <button> | tap outside (a popup) | back | show"
             + " | scan <text> | location <lat> <lng> | culture <name> | open <uri> | quit";
 
-        private static readonly TimeSpan _quiet = TimeSpan.FromSeconds(1);
+        /// <summary>
+        /// The app is idle once its main thread got no work for this long: longer than the pauses the app makes
+        /// itself (up to two seconds, e.g. the login's one-second pause), so a command's screen is the one it ends on.
+        /// </summary>
+        private static readonly TimeSpan _quiet = TimeSpan.FromSeconds(2.5);
         private static readonly TimeSpan _timeout = TimeSpan.FromSeconds(30);
 
         private static Phone _phone;

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using Xunit;
 
 namespace VelreTix.Tests
@@ -39,7 +37,10 @@ namespace VelreTix.Tests
         /// </summary>
         private static string RunPhone(params string[] commands)
         {
-            var hostDir = typeof(AppStartTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "AndroidHostDir").Value;
+            // The tests run from tests/VelreTix.Tests/bin/<configuration>/<framework>/; the phone's build sits at the
+            // same place under stubs/AndroidHost.
+            var testDir = new DirectoryInfo(AppContext.BaseDirectory);
+            var hostDir = Path.Combine(testDir.Parent.Parent.Parent.Parent.Parent.FullName, "stubs", "AndroidHost", "bin", testDir.Parent.Name, testDir.Name);
             var phoneDir = Path.Combine(TestDataDir.Use(), "phone-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(phoneDir);
             var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
