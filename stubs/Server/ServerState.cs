@@ -285,8 +285,9 @@ namespace VelreTix.Stubs.Server
                 LastName = customer.LastName,
                 Email = customer.Email,
                 Patients = PatientsOf(customer).Select(p => ToPatient(customer, p)).ToList(),
-                MobilePhone = customer.Phone == null ? null : new Phone { PhoneNumber = customer.Phone },
-                IsMobileConfirmed = customer.Phone != null,
+                // A phone waiting for its PIN is the one shown, unconfirmed, until it is confirmed or cancelled.
+                MobilePhone = (customer.PendingPhone ?? customer.Phone) == null ? null : new Phone { PhoneNumber = customer.PendingPhone ?? customer.Phone },
+                IsMobileConfirmed = customer.PendingPhone == null && customer.Phone != null,
                 ConfirmationAvailable = customer.PendingPhone != null
             }
         };
@@ -430,7 +431,7 @@ namespace VelreTix.Stubs.Server
 
         private void SendPhonePin(CustomerRecord customer)
         {
-            customer.PendingPin = _random.Next(0, 1000000).ToString("D6");
+            customer.PendingPin = _random.Next(100000, 1000000).ToString();
             Console.WriteLine($"[sms] to {customer.PendingPhone}: your confirmation PIN is {customer.PendingPin}");
         }
 
@@ -442,8 +443,8 @@ namespace VelreTix.Stubs.Server
                 customer.Preferences.CommunicationPreferences.Add(new CommunicationPreferences(
                     $"{patient.FirstName} {patient.LastName}",
                     patient.PatientNumber,
-                    new NotificationPreferences { HasSelectedEmail = true },
-                    new NotificationPreferences { HasSelectedEmail = true }));
+                    new NotificationPreferences { HasSelectedEmail = true, HasSelectedTextMessages = false, HasSelectedPushNotifications = false },
+                    new NotificationPreferences { HasSelectedEmail = true, HasSelectedTextMessages = false, HasSelectedPushNotifications = false }));
             }
 
             customer.Preferences.CommunicationPreferences.RemoveAll(c => !customer.Patients.Contains(c.PatientNumber ?? 0));

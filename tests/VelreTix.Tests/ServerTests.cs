@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -29,6 +30,9 @@ namespace VelreTix.Tests
 
         private readonly Process _server;
 
+        /// <summary>What the server printed (the texts and emails it sends), one line each.</summary>
+        public ConcurrentQueue<string> Output { get; } = new ConcurrentQueue<string>();
+
         public ServerFixture()
         {
             TestDataDir.Use();
@@ -43,7 +47,7 @@ namespace VelreTix.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false
             });
-            _server.OutputDataReceived += (s, e) => { };
+            _server.OutputDataReceived += (s, e) => Output.Enqueue(e.Data);
             _server.BeginOutputReadLine();
             WaitUntilAnswering(url);
 

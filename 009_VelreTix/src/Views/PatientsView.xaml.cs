@@ -24,18 +24,32 @@ namespace VelreTix.Views
             InitializeComponent();
         }
 
-        async void RemoveButton_Clicked(object sender, EventArgs e)
+        /// <summary>
+        /// A patient of the account can be shared or removed; an invitation is answered on its row.
+        /// </summary>
+        async void Patient_Tapped(object sender, ItemTappedEventArgs e)
         {
-            if (!((sender as BindableObject)?.BindingContext is PatientListItemViewModel patient))
+            if (!(e.Item is PatientListItemViewModel patient) || patient.IsPending)
             {
                 return;
             }
 
-            var remove = await DisplayAlert(Translator.GetText("PAT_BTN_REMOVE"), Translator.GetText("PAT_TEXT_REMOVE"), Translator.GetText("GEN_BTN_YES"), Translator.GetText("GEN_BTN_NO"));
-            if (remove)
+            var share = Translator.GetText("PAT_BTN_SHARE");
+            var remove = Translator.GetText("PAT_BTN_REMOVE");
+            var action = await DisplayActionSheet(patient.Name, Translator.GetText("GEN_BTN_CANCEL"), null, share, remove);
+            if (action == share)
+            {
+                await Navigation.PushAsyncSingle(new PatientShareView(patient.PatientNumber, patient.Name));
+            }
+            else if (action == remove && await DisplayAlert(Translator.GetText("PAT_BTN_REMOVE"), Translator.GetText("PAT_TEXT_REMOVE"), Translator.GetText("GEN_BTN_YES"), Translator.GetText("GEN_BTN_NO")))
             {
                 await _vm.RemovePatient(patient.PatientNumber);
             }
+        }
+
+        async void Shared_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsyncSingle(new PatientsSharedView());
         }
 
         async void AddPatient_Clicked(object sender, EventArgs e)
@@ -52,15 +66,26 @@ namespace VelreTix.Views
         {
             base.OnAppearing();
             addPatientButton.Clicked += AddPatient_Clicked;
+            sharedButton.Clicked += Shared_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
             await _vm.GetAllPatients();
             await OnboardingUtil.CheckForDialogs(this);
+        }
+
+        /// <summary>
+        /// This page is the root of its navigation; Back leads home.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            NavigateTo(MainMenuPage.Home);
+            return true;
         }
 
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
             addPatientButton.Clicked -= AddPatient_Clicked;
+            sharedButton.Clicked -= Shared_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }

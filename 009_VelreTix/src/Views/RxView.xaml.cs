@@ -9,7 +9,7 @@ namespace VelreTix.Views
 {
     /// <summary>
     /// The signed-in user's prescriptions grouped by status and pharmacy; a prescription can be
-    /// refilled or, when ready, paid for.
+    /// refilled, paid for when ready, or opened for its details. The hidden ones show on demand.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RxView : ViewBase
@@ -38,6 +38,35 @@ namespace VelreTix.Views
         async void Pay_Clicked(object sender, EventArgs e)
         {
             await Navigation.PushAsyncSingle(new CartView());
+        }
+
+        async void Details_Tapped(object sender, EventArgs e)
+        {
+            if (!((sender as BindableObject)?.BindingContext is RxSummaryViewModel rx))
+            {
+                return;
+            }
+
+            rx.OnStateChanged += ViewModelStateChangedHandler;
+            try
+            {
+                ShowLoadingAnimation();
+                var details = await rx.LoadDetails();
+                HideLoadingAnimation();
+                if (details != null)
+                {
+                    await Navigation.PushAsyncSingle(new RxDetailView(details));
+                }
+            }
+            finally
+            {
+                rx.OnStateChanged -= ViewModelStateChangedHandler;
+            }
+        }
+
+        async void ToggleHidden_Clicked(object sender, EventArgs e)
+        {
+            await _vm.ToggleHiddenVisibility();
         }
 
         void ViewModelStateChangedHandler(object sender, ViewModelStateChangedEventArgs e)

@@ -1,10 +1,12 @@
 using System;
+using System.Threading.Tasks;
 using Splat;
 using VelreTix.Common;
 using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
 using VelreTix.Extensions;
+using VelreTix.Helpers;
 using VelreTix.Model;
 using VelreTix.ViewModels;
 using Xamarin.Forms;
@@ -13,7 +15,7 @@ using Xamarin.Forms.Xaml;
 namespace VelreTix.Views
 {
     /// <summary>
-    /// The account: contact preferences, reminders, orders, the FAQ and log out.
+    /// The account: contact preferences, the mobile phone, reminders, orders, the FAQ and log out.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsView : ViewBase
@@ -31,6 +33,41 @@ namespace VelreTix.Views
         async void CommPrefs_Clicked(object sender, EventArgs e)
         {
             await Navigation.PushAsyncSingle(new CommPrefsView());
+        }
+
+        /// <summary>
+        /// With no phone one is added; a phone waiting for its PIN is confirmed; a confirmed phone can
+        /// be removed.
+        /// </summary>
+        async void Phone_Clicked(object sender, EventArgs e)
+        {
+            _vm.Clear();
+            if (await _vm.HasConfirmedPhone())
+            {
+                var phone = StringFormatter.FormatPhone(await _vm.GetMobilePhone());
+                if (await DisplayAlert(Translator.GetText("PHONE_TITLE_REMOVE"), Translator.GetText("PHONE_TEXT_REMOVE", phone), Translator.GetText("PHONE_BTN_REMOVE"), Translator.GetText("GEN_BTN_CANCEL")))
+                {
+                    var phoneVm = new PhoneViewModel();
+                    phoneVm.OnStateChanged += ViewModelStateChangedHandler;
+                    await phoneVm.RemovePhone();
+                    phoneVm.OnStateChanged -= ViewModelStateChangedHandler;
+                    await ShowPhone();
+                }
+            }
+            else if (await _vm.HasPendingPhone())
+            {
+                await Navigation.PushAsyncSingle(new PhoneConfirmView(await _vm.GetIsExpired()));
+            }
+            else
+            {
+                await Navigation.PushAsyncSingle(new PhoneAddView());
+            }
+        }
+
+        async Task ShowPhone()
+        {
+            _vm.Clear();
+            phoneLabel.Text = StringFormatter.FormatPhone(await _vm.GetMobilePhone());
         }
 
         async void Reminders_Clicked(object sender, EventArgs e)
@@ -64,21 +101,24 @@ namespace VelreTix.Views
             OnStateChanged(sender, e);
         }
 
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             base.OnAppearing();
             commPrefsItem.OnButtonClick += CommPrefs_Clicked;
+            phoneItem.OnButtonClick += Phone_Clicked;
             remindersItem.OnButtonClick += Reminders_Clicked;
             ordersItem.OnButtonClick += Orders_Clicked;
             faqItem.OnButtonClick += Faq_Clicked;
             logoutButton.Clicked += Logout_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
+            await ShowPhone();
         }
 
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
             commPrefsItem.OnButtonClick -= CommPrefs_Clicked;
+            phoneItem.OnButtonClick -= Phone_Clicked;
             remindersItem.OnButtonClick -= Reminders_Clicked;
             ordersItem.OnButtonClick -= Orders_Clicked;
             faqItem.OnButtonClick -= Faq_Clicked;
