@@ -61,7 +61,7 @@ namespace Android.Views
         public T FindViewById<T>(int id)
             where T : View
         {
-            return FindViewTraversal(id) as T;
+            return FindViewTraversal(id) as T ?? (this as LayoutInflater.InflatedLayout)?.AddView<T>(id);
         }
 
         public virtual bool PerformClick()
@@ -169,7 +169,10 @@ namespace Android.Views
         }
     }
 
-    /// <summary>There are no compiled layouts here: every layout inflates to an empty view group.</summary>
+    /// <summary>
+    /// There are no compiled layouts here: a layout inflates to a view group that holds each view the code looks
+    /// up in it by id, made on its first lookup.
+    /// </summary>
     public class LayoutInflater : Java.Lang.Object
     {
         private readonly Context _context;
@@ -183,9 +186,26 @@ namespace Android.Views
 
         public virtual View Inflate(int resource, ViewGroup root)
         {
-            var view = new ViewGroup(_context);
+            var view = new InflatedLayout(_context);
             root?.AddView(view);
             return root ?? view;
+        }
+
+        internal class InflatedLayout : ViewGroup
+        {
+            public InflatedLayout(Context context)
+                : base(context)
+            {
+            }
+
+            public T AddView<T>(int id)
+                where T : View
+            {
+                var view = (T)Activator.CreateInstance(typeof(T), Context);
+                view.Id = id;
+                AddView(view);
+                return view;
+            }
         }
     }
 }

@@ -77,9 +77,25 @@ namespace POPS.Xam
 
         /// <summary>
         /// The add-card screen: adds PaymentStandIn.NextCard and answers the cards with the new one
-        /// first; without a card it answers an empty list.
+        /// first; without a card it answers an empty list. With no card handed in and an app on
+        /// the screen, the person types the card in on the SDK's screen first.
         /// </summary>
         public static void DisplayAddCard(string sessionId, string systemId, bool isFirstCard, CardListCallback callback)
+        {
+            if (PaymentStandIn.NextCard == null && Xamarin.Forms.Application.Current?.MainPage != null)
+            {
+                AddCardPage.Show(card =>
+                {
+                    PaymentStandIn.NextCard = card;
+                    AddCard(sessionId, systemId, isFirstCard, callback);
+                });
+                return;
+            }
+
+            AddCard(sessionId, systemId, isFirstCard, callback);
+        }
+
+        private static void AddCard(string sessionId, string systemId, bool isFirstCard, CardListCallback callback)
         {
             var cards = new List<MetaCardData>();
             lock (_lock)

@@ -32,6 +32,7 @@ namespace VelreTix.Stubs.Server
         public List<CustomerRecord> Customers { get; set; } = new List<CustomerRecord>();
         public List<PatientRecord> Patients { get; set; } = new List<PatientRecord>();
         public List<RxRecord> Prescriptions { get; set; } = new List<RxRecord>();
+        public List<OrderRecord> Orders { get; set; } = new List<OrderRecord>();
         public List<PharmacyRecord> Pharmacies { get; set; } = new List<PharmacyRecord>();
         public List<PlaceRecord> Places { get; set; } = new List<PlaceRecord>();
         public List<InvitationRecord> Invitations { get; set; } = new List<InvitationRecord>();
@@ -104,6 +105,17 @@ namespace VelreTix.Stubs.Server
         public DateTime? LastFilled => Fills.Count == 0 ? (DateTime?)null : DateTime.Today.AddDays(-Fills.Min(f => f.DaysAgo));
     }
 
+    /// <summary>An order placed and paid before the server started, at one pharmacy.</summary>
+    public class OrderRecord
+    {
+        public long OrderId { get; set; }
+        public string CustId { get; set; }
+        public int DaysAgo { get; set; }
+        public List<string> Prescriptions { get; set; } = new List<string>();
+        public string CardNum { get; set; }
+        public string CardType { get; set; }
+    }
+
     public class PharmacyRecord
     {
         public string FacilityId { get; set; }
@@ -173,6 +185,7 @@ namespace VelreTix.Stubs.Server
             _seed = seed;
             _nextPatientNumber = seed.Patients.Select(p => p.PatientNumber).DefaultIfEmpty(1000).Max() + 1;
             _nextInvitationId = seed.Invitations.Select(i => i.Id).DefaultIfEmpty(0).Max() + 1;
+            seed.Orders.ForEach(SeedOrder);
         }
 
         public static ServerState Load(string path) => new ServerState(JsonConvert.DeserializeObject<SeedData>(System.IO.File.ReadAllText(path)));
@@ -1413,6 +1426,29 @@ namespace VelreTix.Stubs.Server
                 Pharmacy = new PharmacyDetailModel(ToSummaryModel(pharmacy)),
                 TransactionHistory = new List<PaymentTransactionModel>()
             };
+        }
+
+        /// <summary>
+        /// A seeded order, paid in full by card: each prescription at the price of its fill on or
+        /// before the order's day.
+        /// </summary>
+        private void SeedOrder(OrderRecord record)
+        {
+            var customer = _seed.Customers.First(c => c.CustId == record.CustId);
+            var rxs = record.Prescriptions.Select(n => FindRx(n)).ToList();
+            var order = MakeOrder(customer, record.OrderId, rxs, FindPharmacy(rxs[0].FacilityId), PayStatus.PAID);
+            order.OrderDt = DateTime.Now.AddDays(-record.DaysAgo);
+            foreach (var item in order.OrderItems)
+            {
+                var rx = rxs.First(r => ItemId(r) == item.ItemID);
+                item.ItemInfo.PriceAmount = double.Parse(rx.Fills.Where(f => f.DaysAgo >= record.DaysAgo).OrderBy(f => f.DaysAgo).First().Pay, CultureInfo.InvariantCulture);
+            }
+
+            var total = order.OrderItems.Sum(i => i.ItemInfo.PriceAmount ?? 0);
+            order.OrderTotal = new OrderTotalModel { AuthorizedAmt = total, BalanceDue = 0 };
+            order.TransactionHistory.Add(new PaymentTransactionModel { TransactionType = TransactionType.AUTH, TransactionAmt = total, TransactionDt = order.OrderDt, CardNum = record.CardNum, CardType = record.CardType, AuthCode = "A" + record.OrderId });
+            order.Placed = true;
+            customer.Orders.Add(order);
         }
 
         private static FacadeResponseModel<T> Facade<T>(T model, VelreTixStatus status) => new FacadeResponseModel<T> { Model = model, ResponseStatus = status };

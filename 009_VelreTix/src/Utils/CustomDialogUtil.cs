@@ -44,6 +44,12 @@ namespace VelreTix.Utils
                     return "LOGIN_ERR_INCORRECT_LOGIN";
                 case ViewModelError.BiometricsTooManyAttemptsEnablingBioLogin:
                     return "BIOMETRICS_TOO_MANY_ATTEMPTS";
+                case ViewModelError.StartDateRangeError:
+                    return "STATEMENT_VAL_START_DATE_RANGE";
+                case ViewModelError.EndDateRangeError:
+                    return "STATEMENT_VAL_END_DATE_RANGE";
+                case ViewModelError.DateGreaterThanError:
+                    return "STATEMENT_VAL_END_DATE_LESS_THAN_START";
                 default:
                     return error.ToString();
             }

@@ -1,6 +1,8 @@
 using System;
+using System.ComponentModel;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
+using VelreTix.DataTemplates;
 using VelreTix.DomainModel;
 using VelreTix.Extensions;
 using VelreTix.ViewModels;
@@ -30,6 +32,23 @@ namespace VelreTix.Views
             ToolbarItems.Add(_cancel);
         }
 
+        /// <summary>
+        /// The chosen card, which a tap changes, or the note that there is none.
+        /// </summary>
+        void ShowPaymentMethod()
+        {
+            var template = _vm.HasPaymentMethod ? (DataTemplate)new PaymentMethodWithCardsTemplate() : new PaymentMethodWithoutCardsTemplate();
+            paymentMethod.Content = (View)template.CreateContent();
+        }
+
+        void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(CartConfirmViewModel.HasPaymentMethod))
+            {
+                ShowPaymentMethod();
+            }
+        }
+
         void AddCard_Clicked(object sender, EventArgs e)
         {
             _vm.AddCard();
@@ -39,7 +58,7 @@ namespace VelreTix.Views
         {
             _vm.SubmitOrder((status, order) => Device.BeginInvokeOnMainThread(async () =>
             {
-                if (order == null || status != AuthStatus.PAID)
+                if (order == null || status != AuthStatus.Success)
                 {
                     await DisplayAlert(Translator.GetText("CART_DECLINED_TITLE"), Translator.GetText("CART_DECLINED_TEXT"), Translator.GetText("CART_DECLINED_BTN"));
                     return;
@@ -71,6 +90,8 @@ namespace VelreTix.Views
             payButton.Clicked += Pay_Clicked;
             _cancel.Clicked += Cancel_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
+            _vm.PropertyChanged += ViewModel_PropertyChanged;
+            ShowPaymentMethod();
             _vm.CreateSession();
         }
 
@@ -81,6 +102,7 @@ namespace VelreTix.Views
             payButton.Clicked -= Pay_Clicked;
             _cancel.Clicked -= Cancel_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
+            _vm.PropertyChanged -= ViewModel_PropertyChanged;
         }
     }
 }
