@@ -44,7 +44,7 @@ namespace VelreTix.ValueConverters
             var pharmacyDay = pharmacyHours.ElementAt(todayIndex);
             if (pharmacyDay.IsClosed)
             {
-                if (!string.IsNullOrEmpty(pharmacyDay.ClosedFor.ToString()))
+                if (!string.IsNullOrEmpty(pharmacyDay.ClosedFor?.ToString()))
                     return string.Format("{0} {1}", Translator.GetText("PHARMACY_DETAIL_CLOSED_FOR"), pharmacyDay.ClosedFor);
                 else
                     return Translator.GetText("PHARMACY_DETAIL_CLOSED");
