@@ -36,7 +36,7 @@ namespace VelreTix.Tests
             }).ToArray());
 
             var list = Screen(output, "tap Rx");
-            Assert.Contains("[label] Ready for pickup\n[label] ATORVASTATIN", list);
+            Assert.Contains("[label] Rx group ready\n[label] ATORVASTATIN", list);
             Assert.Matches("Lakeland Square Pharmacy\n.*LISINOPRIL[^=]*South Florida Avenue Pharmacy\n.*METFORMIN", list.Replace("\r", ""));
             var details = Screen(output, "tap LISINOPRIL");
             Assert.Contains("Take 1 tablet by mouth once daily", details);
@@ -46,7 +46,7 @@ namespace VelreTix.Tests
             var back = Screen(output, "back");
             Assert.DoesNotContain("LISINOPRIL", back);
             Assert.Contains("Hidden prescriptions: 1", back);
-            Assert.Contains("[label] Hidden\n[label] LISINOPRIL", Screen(output, "tap Show hidden prescriptions"));
+            Assert.Contains("[label] Rx group archive\n[label] LISINOPRIL", Screen(output, "tap Show hidden prescriptions"));
         }
 
         [Fact]
