@@ -161,10 +161,10 @@ namespace VelreTix.DomainModel
         TEXT = 2,
         MIXED = 3,
         IMAGE = 4,
-        Existing = 5,
-        Hybrid = 6,
-        Manual = 7,
-        New = 8,
+        Existing = MIXED,
+        Hybrid = MIXED,
+        Manual = TEXT,
+        New = ALL,
         Image = IMAGE,
     }
 

@@ -347,6 +347,8 @@ namespace VelreTix.ViewModels
                 {
                     this.Log().Debug("Reminder is new or different, attempting save...");
                     newReminder = _reminderService.AddReminder(newReminder);
+                    // The edited reminder is replaced by the saved one, whether or not reminders are on.
+                    DeleteReminder();
                     this.Log().Debug($"Reminder saved, notifications enabled? '{_reminderService.IsEnabled}'");
 
                     //// Create and schedule local notifications on device
@@ -374,8 +376,6 @@ namespace VelreTix.ViewModels
 
                                 _notificationService.Schedule(localNotification);
                             }
-
-                            DeleteReminder();
 
                             State = ViewModelState.SavingSuccess;
                             return true;

@@ -45,6 +45,7 @@ namespace VelreTix.Droid
             locator.RegisterConstant<IBiometricsService>(new BiometricsService(application));
             locator.RegisterConstant<ICryptoService>(new CryptoService());
             locator.RegisterConstant<IScannerService>(new ScannerService());
+            locator.RegisterConstant<IPluginMediaService>(new PluginMediaService());
             locator.RegisterConstant<IRemoteNotificationService>(new RemoteNotificationService());
             locator.RegisterConstant<IDatabaseService>(new DatabaseHelper());
             locator.RegisterLazySingleton<ISQLiteDbConnection>(() => SQLiteDbConnection.Instance);

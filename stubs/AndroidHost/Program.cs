@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.Content;
+using Plugin.Media;
 using Xamarin.Forms;
 using ZXing.Mobile;
 
@@ -18,7 +19,7 @@ namespace AndroidHost
     {
         private const string Usage = "usage: AndroidHost [--server URL] [--culture NAME] [--location LAT,LNG] [--scan TEXT] [shortcut-or-app-link-uri]";
         private const string Commands = "commands: tap <text> | type <name> = <text> | toggle <name> | pick <name> = <item> | answer <button> | tap outside (a popup) | back | show"
-            + " | scan <text> | location <lat> <lng> | culture <name> | open <uri> | quit";
+            + " | scan <text> | photo <file> | location <lat> <lng> | culture <name> | open <uri> | quit";
 
         /// <summary>
         /// The app is idle once its main thread got no work for this long: longer than the pauses the app makes
@@ -204,6 +205,10 @@ namespace AndroidHost
                     case "scan":
                         ScannerStandIn.NextScan = rest;
                         Console.WriteLine("(the next scan reads \"" + rest + "\")");
+                        break;
+                    case "photo":
+                        CameraStandIn.NextPhoto = rest.Length == 0 ? null : Path.GetFullPath(rest);
+                        Console.WriteLine("(the next photo is " + (CameraStandIn.NextPhoto ?? "none") + ")");
                         break;
                     case "location":
                         problem = SetLocation(rest.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries)) ? null : "location <lat> <lng>";
@@ -395,7 +400,8 @@ namespace AndroidHost
         private static ScreenItem Find(Screen screen, string name, Func<ScreenItem, bool> accepts)
         {
             string wanted = Normal(name);
-            var items = screen.Reachable.Where(accepts).ToList();
+            // An overlay that a screen reader reaches (a transparent button over a tile) is found before the tile it covers.
+            var items = screen.Reachable.Where(accepts).OrderBy(i => i.Element is VisualElement v && AutomationProperties.GetIsInAccessibleTree(v) == false).ToList();
             return items.FirstOrDefault(i => i.Names.Any(n => Normal(n) == wanted))
                 ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal)))
                 ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).Contains(wanted)));

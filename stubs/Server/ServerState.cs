@@ -1174,7 +1174,7 @@ namespace VelreTix.Stubs.Server
         {
             var request = model?.Request;
             if (request == null || string.IsNullOrWhiteSpace(request.PatientLastName) || FindPharmacy(request.FacilityId) == null
-                || (request.TypeId != RxTransReqType.IMAGE && (model.Prescriptions == null || model.Prescriptions.Count == 0)))
+                || ((request.TypeId == RxTransReqType.TEXT || request.TypeId == RxTransReqType.MIXED) && (model.Prescriptions == null || model.Prescriptions.Count == 0)))
             {
                 return new SubmitTransferResponse { ResponseStatus = VelreTixStatus.INVALID_INPUT };
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using VelreTix.Common;
 using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
@@ -28,6 +29,7 @@ namespace VelreTix.Views
             recurrencePicker.Items.Add(Translator.GetText("REMINDER_ADD_RECURRENCE_DAILY"));
             recurrencePicker.Items.Add(Translator.GetText("REMINDER_ADD_RECURRENCE_WEEKLY"));
             recurrencePicker.SelectedIndex = _vm.ChosenRecurrenceType;
+            Recurrence_Changed(recurrencePicker, EventArgs.Empty);
             if (reminder != null)
             {
                 Title = Translator.GetText("REMINDER_DETAILVIEW_TITLE_EDIT");
@@ -36,7 +38,8 @@ namespace VelreTix.Views
 
         async void Save_Clicked(object sender, EventArgs e)
         {
-            if (_vm.IsReminderSaved())
+            // A reminder saved while reminders are off schedules nothing and reports false, yet is saved.
+            if (_vm.IsReminderSaved() || _vm.State == ViewModelState.SavingSuccess)
             {
                 await Navigation.PopAsync();
             }
@@ -57,6 +60,19 @@ namespace VelreTix.Views
             }
         }
 
+        void Recurrence_Changed(object sender, EventArgs e)
+        {
+            weekdays.IsVisible = recurrencePicker.SelectedIndex == (int)RecurrenceType.Weekly;
+        }
+
+        void Prescription_Changed(object sender, EventArgs e)
+        {
+            if (prescriptionPicker.SelectedItem is string prescription)
+            {
+                _vm.ChosenTitle.Value = prescription;
+            }
+        }
+
         void ViewModelStateChangedHandler(object sender, ViewModelStateChangedEventArgs e)
         {
             OnStateChanged(sender, e);
@@ -67,6 +83,8 @@ namespace VelreTix.Views
             base.OnAppearing();
             saveButton.Clicked += Save_Clicked;
             deleteButton.Clicked += Delete_Clicked;
+            recurrencePicker.SelectedIndexChanged += Recurrence_Changed;
+            prescriptionPicker.SelectedIndexChanged += Prescription_Changed;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
 
             if (!_isLoaded)
@@ -81,6 +99,8 @@ namespace VelreTix.Views
             base.OnDisappearing();
             saveButton.Clicked -= Save_Clicked;
             deleteButton.Clicked -= Delete_Clicked;
+            recurrencePicker.SelectedIndexChanged -= Recurrence_Changed;
+            prescriptionPicker.SelectedIndexChanged -= Prescription_Changed;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }

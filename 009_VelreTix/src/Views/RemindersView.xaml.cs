@@ -40,6 +40,14 @@ namespace VelreTix.Views
             await Navigation.PushAsyncSingle(new ReminderAddEditView(_vm.Reminders?.ToList()));
         }
 
+        async void DeleteAll_Clicked(object sender, EventArgs e)
+        {
+            if (await DisplayAlert(Translator.GetText("REMINDER_DEL_ALL_ALERT_TITLE"), Translator.GetText("REMINDER_DEL_ALL_ALERT_TEXT"), Translator.GetText("REMINDER_DEL_ALL_ALERT_OK"), Translator.GetText("GEN_BTN_CANCEL")))
+            {
+                _vm.DeleteAllRemindersCommand.Execute(null);
+            }
+        }
+
         void Enable_Toggled(object sender, ToggledEventArgs e)
         {
             var command = e.Value ? _vm.EnableRemindersCommand : _vm.DisableRemindersCommand;
@@ -56,6 +64,7 @@ namespace VelreTix.Views
             base.OnAppearing();
             remindersList.ItemTapped += Reminder_Tapped;
             addButton.Clicked += Add_Clicked;
+            deleteAllButton.Clicked += DeleteAll_Clicked;
             enableSwitch.Toggled += Enable_Toggled;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
             _vm.Initialize();
@@ -66,6 +75,7 @@ namespace VelreTix.Views
             base.OnDisappearing();
             remindersList.ItemTapped -= Reminder_Tapped;
             addButton.Clicked -= Add_Clicked;
+            deleteAllButton.Clicked -= DeleteAll_Clicked;
             enableSwitch.Toggled -= Enable_Toggled;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }

@@ -25,13 +25,16 @@ namespace VelreTix.Views
             InitializeComponent();
         }
 
-        void Save_Clicked(object sender, EventArgs e)
+        async void Save_Clicked(object sender, EventArgs e)
         {
             if (!_vm.ValidateRegistration())
             {
                 return;
             }
 
+            // This page closes first; then the caller's command takes the pharmacy and closes the
+            // page that opened this one.
+            await Navigation.PopAsync();
             _command?.Execute(new PharmacyModel
             {
                 PharmacyName = _vm.PharmacyName.Value,

@@ -1,10 +1,16 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Plugin.Media;
+using Plugin.Media.Abstractions;
+using Plugin.Permissions.Abstractions;
+using Splat;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
 using VelreTix.DomainModel;
 using VelreTix.Extensions;
+using VelreTix.Services;
 using VelreTix.Utils;
 using VelreTix.ViewModels;
 using Xamarin.Forms;
@@ -49,8 +55,33 @@ namespace VelreTix.Views
             }
             else if (usingText == false)
             {
-                // This version has no camera service to take the picture with.
-                await DisplayAlert(Translator.GetText("TRANSFER_UPLOAD_PICTURES"), Translator.GetText("TRANSFER_CAMERA_NOT_AVAILABLE"), Translator.GetText("GEN_BTN_OK"));
+                if (!CrossMedia.Current.IsCameraAvailable)
+                {
+                    await DisplayAlert(Translator.GetText("TRANSFER_UPLOAD_PICTURES"), Translator.GetText("TRANSFER_CAMERA_NOT_AVAILABLE"), Translator.GetText("GEN_BTN_OK"));
+                    return;
+                }
+
+                if (!await PermissionService.CheckAndPromptForPermission(Permission.Camera))
+                {
+                    return;
+                }
+
+                // The camera shows the instructions over its preview; a closed camera gives no picture.
+                var photo = await CrossMedia.Current.TakePhotoAsync(new StoreCameraMediaOptions
+                {
+                    OverlayViewProvider = Locator.Current.GetService<IPluginMediaService>()?.GetOverlayProvider(Translator.GetText("TRANSFER_UPLOAD_INSTRUCTIONS_PHOTO"))
+                });
+                if (photo == null)
+                {
+                    return;
+                }
+
+                using (var stream = photo.GetStream())
+                using (var bytes = new MemoryStream())
+                {
+                    await stream.CopyToAsync(bytes);
+                    _vm.AddPhotoPrescription(bytes.ToArray());
+                }
             }
         }
 
