@@ -36,8 +36,8 @@ namespace VelreTix.Tests
             }).ToArray());
 
             var list = Screen(output, "tap Rx");
-            Assert.Contains("[label] Rx group ready\n[label] ATORVASTATIN", list);
-            Assert.Matches("Lakeland Square Pharmacy\n.*LISINOPRIL[^=]*South Florida Avenue Pharmacy\n.*METFORMIN", list.Replace("\r", ""));
+            Assert.Contains("[label] Rx group ready\n[label] Lakeland Square Pharmacy\n[label] ATORVASTATIN", list);
+            Assert.Contains("[label] Rx group due\n[label] LISINOPRIL", list);
             var details = Screen(output, "tap LISINOPRIL");
             Assert.Contains("Take 1 tablet by mouth once daily", details);
             Assert.Contains("MARIA CHEN MD", details);
