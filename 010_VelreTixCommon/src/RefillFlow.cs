@@ -6,5 +6,6 @@ namespace VelreTix.Common
     public enum RefillFlow
     {
         Refill = 0,
+        AuthenticatedRefill = 1,
     }
 }

@@ -278,7 +278,9 @@ namespace AndroidHost
             {
                 return "no alert or action sheet is shown";
             }
-            ScreenItem item = Find(screen, text, i => i.Tap != null) ?? Find(screen, text, i => true);
+            // A tile's own button that is hidden from accessibility lies under the transparent button that takes its taps.
+            ScreenItem item = Find(screen, text, i => i.Tap != null && AutomationProperties.GetIsInAccessibleTree(i.Element) != false)
+                ?? Find(screen, text, i => i.Tap != null) ?? Find(screen, text, i => true);
             if (item == null)
             {
                 return "nothing on the screen reads \"" + text + "\"";
@@ -392,13 +394,16 @@ namespace AndroidHost
         }
 
         /// <summary>The first reachable item named exactly so, else the first whose name starts with it, else contains it.</summary>
+        /// <summary>"&lt;name&gt; #2" is the second item of that name, e.g. the entry of a list's second row.</summary>
         private static ScreenItem Find(Screen screen, string name, Func<ScreenItem, bool> accepts)
         {
-            string wanted = Normal(name);
+            Match nth = Regex.Match(name, "^(.*\\S)\\s+#(\\d+)$");
+            int skip = nth.Success ? int.Parse(nth.Groups[2].Value, CultureInfo.InvariantCulture) - 1 : 0;
+            string wanted = Normal(nth.Success ? nth.Groups[1].Value : name);
             var items = screen.Reachable.Where(accepts).ToList();
-            return items.FirstOrDefault(i => i.Names.Any(n => Normal(n) == wanted))
-                ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal)))
-                ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).Contains(wanted)));
+            return items.Where(i => i.Names.Any(n => Normal(n) == wanted)).Skip(skip).FirstOrDefault()
+                ?? items.Where(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal))).Skip(skip).FirstOrDefault()
+                ?? items.Where(i => i.Names.Any(n => Normal(n).Contains(wanted))).Skip(skip).FirstOrDefault();
         }
 
         private static bool Same(string a, string b) => Normal(a) == Normal(b);

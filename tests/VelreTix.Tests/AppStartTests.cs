@@ -35,7 +35,7 @@ namespace VelreTix.Tests
         /// Runs the phone with the commands on its input (the server URL comes from the fixture)
         /// and gives what it printed once the input is used up and the app closed.
         /// </summary>
-        private static string RunPhone(params string[] commands)
+        internal static string RunPhone(params string[] commands)
         {
             // The tests run from tests/VelreTix.Tests/bin/<configuration>/<framework>/; the phone's build sits at the
             // same place under stubs/AndroidHost.

@@ -11,7 +11,8 @@ using Xamarin.Forms.Xaml;
 namespace VelreTix.Views
 {
     /// <summary>
-    /// A signed-in refill, step 1 of 3: the prescriptions to refill, chosen from the user's list.
+    /// A signed-in refill, step 1 of 3: the prescriptions to refill, chosen from the user's list,
+    /// and those added by hand with their number and the patient's last name.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AuthenticatedRefillStart : ContentProgressPageBase
@@ -19,6 +20,7 @@ namespace VelreTix.Views
         readonly RefillOrderViewModel _order;
         readonly bool _shouldReturnToConfirmation;
         readonly AuthenticatedRefillStartViewModel _vm;
+        readonly AuthenticatedRefillPrescriptionViewModel _manual;
 
         public AuthenticatedRefillStart(RefillOrderViewModel order, bool shouldReturnToConfirmation, List<AuthenticatedRefillSummaryViewModel> list = null, IEnumerable<string> selectedRxs = null)
             : base(Translator.GetText("GEN_BTN_CONTINUE"), 3, 1, string.Empty, Translator.GetText("AP_HLP_QR_BTN_CONT"))
@@ -26,8 +28,10 @@ namespace VelreTix.Views
             _order = order ?? new RefillOrderViewModel();
             _shouldReturnToConfirmation = shouldReturnToConfirmation;
             _vm = new AuthenticatedRefillStartViewModel(_order, list, selectedRxs);
+            _manual = new AuthenticatedRefillPrescriptionViewModel();
             BindingContext = _vm;
             InitializeComponent();
+            manualForm.BindingContext = _manual;
         }
 
         void Item_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -38,6 +42,22 @@ namespace VelreTix.Views
         void SelectAll_Clicked(object sender, EventArgs e)
         {
             _vm.SelectAll();
+        }
+
+        void AddButton_Clicked(object sender, EventArgs e)
+        {
+            if (!_manual.Validate())
+            {
+                return;
+            }
+
+            _vm.AddManualItem(new RxSummaryViewModel
+            {
+                RxNumber = _manual.PrescriptionNumber.Value.Split('-')[0],
+                StoreNumber = _manual.FacilityNumber,
+                PatientLastName = _manual.PatientLastName.Value,
+                AddedManualy = true
+            });
         }
 
         async void Next_Clicked(object sender, EventArgs e)
@@ -55,7 +75,7 @@ namespace VelreTix.Views
                 return;
             }
 
-            await Navigation.PushAsyncSingle(new RefillPickup(_order, false, RefillFlow.Refill));
+            await Navigation.PushAsyncSingle(new RefillPickup(_order, false, RefillFlow.AuthenticatedRefill));
         }
 
         void ViewModelStateChangedHandler(object sender, ViewModelStateChangedEventArgs e)
@@ -68,6 +88,7 @@ namespace VelreTix.Views
             base.OnAppearing();
             _nextButton.Clicked += Next_Clicked;
             selectAllButton.Clicked += SelectAll_Clicked;
+            addButton.Clicked += AddButton_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
         }
 
@@ -76,6 +97,7 @@ namespace VelreTix.Views
             base.OnDisappearing();
             _nextButton.Clicked -= Next_Clicked;
             selectAllButton.Clicked -= SelectAll_Clicked;
+            addButton.Clicked -= AddButton_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }

@@ -680,15 +680,18 @@ public async void OpenAddPatientViewhandler(object sender, EventArgs e)
         public async void MultipleButtonHandler(object sender, EventArgs e)
         {
 
+          // Forms takes an automation id only once, so a second tap keeps the first one.
           if (!(payNowCountFrame.IsVisible))
           {
-              MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_01";
+              if (MultipleButtonControl.AutomationId == null)
+                  MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_01";
 
                await Navigation.PushAsyncSingle(new PharmacySearchView());
           }
           else
           {
-            MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_02";
+            if (MultipleButtonControl.AutomationId == null)
+                MultipleButtonControl.AutomationId = "QUICK_REFILL_MOBILE_BTN_02";
             await Navigation.PushAsyncSingle(new CartView());
           } 
 

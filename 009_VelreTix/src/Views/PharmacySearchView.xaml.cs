@@ -1,5 +1,6 @@
 using System;
 using VelreTix.Common.EventArgs;
+using VelreTix.Extensions;
 using VelreTix.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -7,8 +8,9 @@ using Xamarin.Forms.Xaml;
 namespace VelreTix.Views
 {
     /// <summary>
-    /// Finds pharmacies near the user or by a search text. A caller that hands in a configuration
-    /// gets a button on each pharmacy that runs its command with that pharmacy and returns to it.
+    /// Finds pharmacies near the user or by a search text; a tapped pharmacy shows its details. A
+    /// caller that hands in a configuration gets a button on each pharmacy that runs its command
+    /// with that pharmacy and returns to it.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PharmacySearchView : ViewBase
@@ -43,11 +45,22 @@ namespace VelreTix.Views
             }
         }
 
+        async void Pharmacy_Tapped(object sender, ItemTappedEventArgs e)
+        {
+            if (e.Item is PharmacyDetailViewModel pharmacy)
+            {
+                await Navigation.PushAsyncSingle(new PharmacyDetailView(pharmacy));
+            }
+        }
+
         void FavoriteButton_Clicked(object sender, EventArgs e)
         {
             if ((sender as BindableObject)?.BindingContext is PharmacyDetailViewModel pharmacy
                 && _vm.UpdateFavoriteCommand.CanExecute(null))
             {
+                // The mark is flipped first: the view model sends the new mark and flips it back
+                // when the call fails.
+                pharmacy.IsFavorite = !pharmacy.IsFavorite;
                 _vm.UpdateFavoriteCommand.Execute(pharmacy.Pharmacy?.PharmacySummary?.FacilityID);
             }
         }

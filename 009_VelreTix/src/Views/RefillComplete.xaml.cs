@@ -25,10 +25,7 @@ namespace VelreTix.Views
             _refillFlow = refillFlow;
             var result = response?.Model;
             var groups = GetGroups(result);
-            _vm = new RefillCompleteViewModel(order, result?.PromisedDateTime, groups, result?.SuccessfulRefills?.Any() == true)
-            {
-                PickupTime = order?.PromisedDateTime
-            };
+            _vm = new RefillCompleteViewModel(order, result?.PromisedDateTime, groups, result?.SuccessfulRefills?.Any() == true);
             BindingContext = _vm;
             InitializeComponent();
             NavigationPage.SetHasBackButton(this, false);

@@ -36,6 +36,12 @@ namespace VelreTix.Views
             });
             BindingContext = _vm;
             InitializeComponent();
+
+            // The signed-in flow shows the refill menu title, as its confirmation does.
+            if (_refillFlow != RefillFlow.Refill)
+            {
+                Title = Translator.GetText("MENU_LABEL_REFILL");
+            }
         }
 
         /// <summary>
