@@ -179,7 +179,9 @@ namespace VelreTix.ViewModels
 			PickupTimeIndex = new ValidatableObject<int>()
 			{
 				IsValid = true,
-				Value = Order?.PromisedDateTimeOption ?? 0,
+				// The stored option back to its index, as ValidatePickupTime maps it: option 5 is
+				// index 0 and any other option n is index n + 1.
+				Value = (Order?.PromisedDateTimeOption + 1) % 6 ?? 0,
 			};
 		}
 

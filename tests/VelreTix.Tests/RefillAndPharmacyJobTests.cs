@@ -73,7 +73,7 @@ namespace VelreTix.Tests
         }
 
         [Fact]
-        public void Pickup_StoresTheChosenDayAsTheServersOption()
+        public void Pickup_StoresTheChosenDayAsTheServersOption_AndShowsItAgain()
         {
             var order = new RefillOrderViewModel { Pharmacy = new Pharmacy { PharmacySummary = new PharmacySummary { FacilityID = "0102" } } };
             var vm = new RefillPickupViewModel(order, new List<string> { "As soon as possible", "Tomorrow" });
@@ -86,6 +86,7 @@ namespace VelreTix.Tests
             Assert.True(vm.ValidatePickup());
             Assert.Equal(2, order.PromisedDateTimeOption);
             Assert.Equal(vm.AvailablePickupTimes[3], order.PromisedDateTime);
+            Assert.Equal(3, new RefillPickupViewModel(order).PickupTimeIndex.Value);
         }
 
         [Fact]

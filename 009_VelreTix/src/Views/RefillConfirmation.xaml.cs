@@ -238,6 +238,9 @@ namespace VelreTix.Views
 			base.OnAppearing();
 			AddClickHandlers();
 			CreateViewModelEventSubscriptions();
+			// An edit page may have changed the order on its way back here.
+			_vm.PickupTime = _order.PromisedDateTime;
+			_vm.PropertiesChanged();
 		}
 
 		protected override void OnDisappearing()
