@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Android.Content;
+using Plugin.Media;
 using Xamarin.Forms;
 using ZXing.Mobile;
 
@@ -18,7 +19,7 @@ namespace AndroidHost
     {
         private const string Usage = "usage: AndroidHost [--server URL] [--culture NAME] [--location LAT,LNG] [--scan TEXT] [shortcut-or-app-link-uri]";
         private const string Commands = "commands: tap <text> | type <name> = <text> | toggle <name> | pick <name> = <item> | answer <button> | tap outside (a popup) | back | show"
-            + " | scan <text> | location <lat> <lng> | culture <name> | open <uri> | quit";
+            + " | scan <text> | photo <file> | location <lat> <lng> | culture <name> | open <uri> | quit";
 
         /// <summary>
         /// The app is idle once its main thread got no work for this long: longer than the pauses the app makes
@@ -205,6 +206,10 @@ namespace AndroidHost
                         ScannerStandIn.NextScan = rest;
                         Console.WriteLine("(the next scan reads \"" + rest + "\")");
                         break;
+                    case "photo":
+                        CameraStandIn.NextPhoto = rest.Length == 0 ? null : Path.GetFullPath(rest);
+                        Console.WriteLine("(the next photo is " + (CameraStandIn.NextPhoto ?? "none") + ")");
+                        break;
                     case "location":
                         problem = SetLocation(rest.Split(new[] { ' ', ',' }, StringSplitOptions.RemoveEmptyEntries)) ? null : "location <lat> <lng>";
                         break;
@@ -278,9 +283,7 @@ namespace AndroidHost
             {
                 return "no alert or action sheet is shown";
             }
-            // A tile's own button that is hidden from accessibility lies under the transparent button that takes its taps.
-            ScreenItem item = Find(screen, text, i => i.Tap != null && AutomationProperties.GetIsInAccessibleTree(i.Element) != false)
-                ?? Find(screen, text, i => i.Tap != null) ?? Find(screen, text, i => true);
+            ScreenItem item = Find(screen, text, i => i.Tap != null) ?? Find(screen, text, i => true);
             if (item == null)
             {
                 return "nothing on the screen reads \"" + text + "\"";
@@ -393,14 +396,17 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>The first reachable item named exactly so, else the first whose name starts with it, else contains it.</summary>
-        /// <summary>"&lt;name&gt; #2" is the second item of that name, e.g. the entry of a list's second row.</summary>
+        /// <summary>
+        /// The first reachable item named exactly so, else the first whose name starts with it, else contains it;
+        /// "&lt;name&gt; #2" is the second such item, e.g. the entry of a list's second row.
+        /// </summary>
         private static ScreenItem Find(Screen screen, string name, Func<ScreenItem, bool> accepts)
         {
             Match nth = Regex.Match(name, "^(.*\\S)\\s+#(\\d+)$");
             int skip = nth.Success ? int.Parse(nth.Groups[2].Value, CultureInfo.InvariantCulture) - 1 : 0;
             string wanted = Normal(nth.Success ? nth.Groups[1].Value : name);
-            var items = screen.Reachable.Where(accepts).ToList();
+            // An overlay that a screen reader reaches (a transparent button over a tile) is found before the tile it covers.
+            var items = screen.Reachable.Where(accepts).OrderBy(i => i.Element is VisualElement v && AutomationProperties.GetIsInAccessibleTree(v) == false).ToList();
             return items.Where(i => i.Names.Any(n => Normal(n) == wanted)).Skip(skip).FirstOrDefault()
                 ?? items.Where(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal))).Skip(skip).FirstOrDefault()
                 ?? items.Where(i => i.Names.Any(n => Normal(n).Contains(wanted))).Skip(skip).FirstOrDefault();

@@ -60,11 +60,11 @@ namespace VelreTix.Tests
         {
             var output = AppStartTests.RunPhone(LogIn.Concat(new[]
             {
-                "location 28.05 -81.95", "tap Find pharmacy", "tap Westshore Pharmacy", "back",
-                "tap Remove favorite", "tap Favorite #5", "back", "tap Find pharmacy"
+                "location 28.05 -81.95", "open shortcut://actions/Find", "tap Westshore Pharmacy", "back",
+                "tap Remove favorite", "tap Favorite #5", "back", "open shortcut://actions/Find"
             }).ToArray());
 
-            var list = After(output, "> tap Find pharmacy");
+            var list = After(output, "> open shortcut://actions/Find");
             var names = new[] { "Lakeland Square", "South Florida Avenue", "Winter Haven", "Westshore", "Lake Eola" };
             Assert.Equal(names.OrderBy(n => list.IndexOf(n, StringComparison.Ordinal)), names);
             Assert.Contains("Mon: ", After(output, "> tap Westshore Pharmacy"));
