@@ -396,15 +396,20 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>The first reachable item named exactly so, else the first whose name starts with it, else contains it.</summary>
+        /// <summary>
+        /// The first reachable item named exactly so, else the first whose name starts with it, else contains it;
+        /// "&lt;name&gt; #2" is the second such item, e.g. the entry of a list's second row.
+        /// </summary>
         private static ScreenItem Find(Screen screen, string name, Func<ScreenItem, bool> accepts)
         {
-            string wanted = Normal(name);
+            Match nth = Regex.Match(name, "^(.*\\S)\\s+#(\\d+)$");
+            int skip = nth.Success ? int.Parse(nth.Groups[2].Value, CultureInfo.InvariantCulture) - 1 : 0;
+            string wanted = Normal(nth.Success ? nth.Groups[1].Value : name);
             // An overlay that a screen reader reaches (a transparent button over a tile) is found before the tile it covers.
             var items = screen.Reachable.Where(accepts).OrderBy(i => i.Element is VisualElement v && AutomationProperties.GetIsInAccessibleTree(v) == false).ToList();
-            return items.FirstOrDefault(i => i.Names.Any(n => Normal(n) == wanted))
-                ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal)))
-                ?? items.FirstOrDefault(i => i.Names.Any(n => Normal(n).Contains(wanted)));
+            return items.Where(i => i.Names.Any(n => Normal(n) == wanted)).Skip(skip).FirstOrDefault()
+                ?? items.Where(i => i.Names.Any(n => Normal(n).StartsWith(wanted, StringComparison.Ordinal))).Skip(skip).FirstOrDefault()
+                ?? items.Where(i => i.Names.Any(n => Normal(n).Contains(wanted))).Skip(skip).FirstOrDefault();
         }
 
         private static bool Same(string a, string b) => Normal(a) == Normal(b);
