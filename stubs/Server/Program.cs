@@ -80,13 +80,21 @@ app.MapPost("/account/register", async (HttpRequest r) =>
     var signUp = await Read<SignUp>(r);
     lock (state)
     {
-        return state.Register(signUp) ? Results.Ok() : Results.Conflict();
+        return state.Register(signUp, $"{r.Scheme}://{r.Host}") ? Results.Ok() : Results.Conflict();
+    }
+});
+// The verification email's link.
+app.MapGet("/account/verify-email", (string email) =>
+{
+    lock (state)
+    {
+        return state.VerifyEmail(email) ? Results.Text("Your email address is verified.") : Results.NotFound();
     }
 });
 app.MapGet("/account/terms-of-use-date", () => Json(state.TermsOfUseDate));
 app.MapPost("/account/verification-email", (HttpRequest r, string realm, string redirectUrl) => Signed(r, c =>
 {
-    state.SendVerificationEmail(c, redirectUrl);
+    state.SendVerificationEmail(c, $"{r.Scheme}://{r.Host}");
     return VelreTixStatus.OK;
 }));
 

@@ -212,14 +212,22 @@ namespace VelreTix.Stubs.Server
             return session.Customer;
         }
 
-        public bool Register(SignUp signUp)
+        public bool Register(SignUp signUp, string baseUrl)
         {
-            if (string.IsNullOrWhiteSpace(signUp?.EmailAddress) || string.IsNullOrEmpty(signUp.Password) || FindCustomer(signUp.EmailAddress) != null)
+            var existing = FindCustomer(signUp?.EmailAddress);
+            // Signing up again before the email is verified sends the verification email again.
+            if (existing != null && !existing.EmailVerified && existing.Password == signUp.Password)
+            {
+                SendVerificationEmail(existing, baseUrl);
+                return true;
+            }
+
+            if (string.IsNullOrWhiteSpace(signUp?.EmailAddress) || string.IsNullOrEmpty(signUp.Password) || existing != null)
             {
                 return false;
             }
 
-            _seed.Customers.Add(new CustomerRecord
+            var customer = new CustomerRecord
             {
                 CustId = "C" + (1001 + _seed.Customers.Count),
                 Email = signUp.EmailAddress.Trim(),
@@ -228,17 +236,32 @@ namespace VelreTix.Stubs.Server
                 LastName = signUp.LastName,
                 Zip = signUp.ZipCode,
                 EmailVerified = false
-            });
+            };
+            _seed.Customers.Add(customer);
             Console.WriteLine($"[account] registered {signUp.EmailAddress}");
+            SendVerificationEmail(customer, baseUrl);
             return true;
         }
 
         public string TermsOfUseDate => _seed.TermsOfUseDate;
 
-        public void SendVerificationEmail(CustomerRecord customer, string redirectUrl)
+        /// <summary>
+        /// The email's link (on this server) verifies the address when it is opened.
+        /// </summary>
+        public void SendVerificationEmail(CustomerRecord customer, string baseUrl)
         {
-            Console.WriteLine($"[email] to {customer.Email}: verify your email at {redirectUrl}?email={Uri.EscapeDataString(customer.Email)}");
-            customer.EmailVerified = true;
+            Console.WriteLine($"[email] to {customer.Email}: verify your email at {baseUrl}/account/verify-email?email={Uri.EscapeDataString(customer.Email)}");
+        }
+
+        public bool VerifyEmail(string email)
+        {
+            var customer = FindCustomer(email);
+            if (customer != null)
+            {
+                customer.EmailVerified = true;
+            }
+
+            return customer != null;
         }
 
         private CustomerRecord FindCustomer(string email) =>
@@ -1068,7 +1091,7 @@ namespace VelreTix.Stubs.Server
                 return new RegistrationResponseModel { ResponseStatus = VelreTixStatus.REG_INV_ITM_GUID };
             }
 
-            registration.Pin = _random.Next(0, 1000000).ToString("D6");
+            registration.Pin = _random.Next(100000, 1000000).ToString();
             registration.Channels["sent"] = target;
             Console.WriteLine($"[{(target.Contains('@') ? "email" : "sms")}] to {target}: your registration PIN is {registration.Pin}");
             return new RegistrationResponseModel { ResponseStatus = VelreTixStatus.OK };

@@ -28,6 +28,21 @@ namespace VelreTix.Tests
         private static readonly int _port = FreePort();
 
         private readonly Process _server;
+        private readonly System.Text.StringBuilder _output = new System.Text.StringBuilder();
+
+        /// <summary>
+        /// What the server printed so far (the emails and text messages it sends).
+        /// </summary>
+        public string Output
+        {
+            get
+            {
+                lock (_output)
+                {
+                    return _output.ToString();
+                }
+            }
+        }
 
         public ServerFixture()
         {
@@ -43,7 +58,13 @@ namespace VelreTix.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false
             });
-            _server.OutputDataReceived += (s, e) => { };
+            _server.OutputDataReceived += (s, e) =>
+            {
+                lock (_output)
+                {
+                    _output.AppendLine(e.Data);
+                }
+            };
             _server.BeginOutputReadLine();
             WaitUntilAnswering(url);
 

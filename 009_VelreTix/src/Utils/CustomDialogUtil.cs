@@ -23,10 +23,54 @@ namespace VelreTix.Utils
             });
         }
 
-        private static string GetTextKey(ViewModelError error)
+        /// <summary>
+        /// The key of the error's text; the field errors' labels use it too.
+        /// </summary>
+        internal static string GetTextKey(ViewModelError error)
         {
             switch (error)
             {
+                case ViewModelError.EmptyEmail:
+                case ViewModelError.EmailReq:
+                    return "LOGIN_VAL_EMAIL_REQUIRED";
+                case ViewModelError.IncorrectEmailFormat:
+                case ViewModelError.ValidationEmail:
+                    return "LOGIN_VAL_EMAIL_INVALID";
+                case ViewModelError.InvalidPassword:
+                case ViewModelError.ValidationPasswordReq:
+                    return "LOGIN_VAL_PASSWORD_REQUIRED";
+                case ViewModelError.ValidationPasswordInvalidFormat:
+                    return "LOGIN_VAL_PASSWORD_INVALID";
+                case ViewModelError.ValidationPasswordMatch:
+                    return "PAT_REGISTRATION_TEXT_PASSWORD_MATCH";
+                case ViewModelError.FirstNameMissing:
+                    return "REG_VAL_FIRST_NAME_REQUIRED";
+                case ViewModelError.FirstNameInvalid:
+                    return "REG_VAL_FIRST_NAME_INVALID";
+                case ViewModelError.LastNameMissing:
+                    return "REG_VAL_LAST_NAME_REQUIRED";
+                case ViewModelError.LastNameInvalid:
+                    return "REG_VAL_LAST_NAME_INVALID";
+                case ViewModelError.ZipMissing:
+                    return "REG_VAL_ZIP_REQUIRED";
+                case ViewModelError.ZipInvalid:
+                    return "REG_VAL_ZIP_INVALID";
+                case ViewModelError.RxNumberMissing:
+                    return "REFILL_RX_NUMBER_REQUIRED";
+                case ViewModelError.RxNumberInvalid:
+                    return "REFILL_RX_NUMBER_INVALID";
+                case ViewModelError.RegistrationTermsAndConditionsRequired:
+                    return "PAT_REGISTRATION_TEXT_ACCEPT_REQUIRED";
+                case ViewModelError.RequiredFieldNotSelected:
+                    return "PAT_REGISTRATION_TEXT_VERIFICATION_REQUIRED";
+                case ViewModelError.RegistrationPinMissingValidationError:
+                    return "PAT_REGISTRATION_TEXT_VERIFICATION_CODE_REQUIRED";
+                case ViewModelError.RegistrationPinIsInvalid:
+                    return "PHONE_VAL_PIN_INVALID";
+                case ViewModelError.PhoneNullOrEmpty:
+                    return "PHONE_VAL_PHONE_REQUIRED";
+                case ViewModelError.InvalidPhone:
+                    return "PHONE_VAL_PHONE_INVALID";
                 case ViewModelError.NoConnectivity:
                 case ViewModelError.NoInternetConnection:
                 case ViewModelError.NoNetwork:

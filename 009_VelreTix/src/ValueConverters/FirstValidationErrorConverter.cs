@@ -29,7 +29,7 @@ namespace VelreTix.ValueConverters
 
             var firstError = errorList.ElementAt(0);
             var localText = firstError.ToString();
-            var translated = Translator.GetText(localText);
+            var translated = Translator.GetText(Utils.CustomDialogUtil.GetTextKey(firstError));
 
             // An empty or null translation falls back to the error's own text, so the label is
             // never blank for a real error.

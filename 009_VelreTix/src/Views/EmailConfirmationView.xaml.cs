@@ -3,6 +3,7 @@ using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
 using VelreTix.Extensions;
+using VelreTix.Services;
 using VelreTix.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -30,7 +31,18 @@ namespace VelreTix.Views
 
         async void Continue_Clicked(object sender, EventArgs e)
         {
-            if (!await _vm.Login())
+            bool isLoggedIn;
+            try
+            {
+                isLoggedIn = await _vm.Login();
+            }
+            catch (VelreTixStatusException)
+            {
+                // The email is still not verified.
+                isLoggedIn = false;
+            }
+
+            if (!isLoggedIn)
             {
                 await DisplayAlert(Translator.GetText("GEN_TITLE_ALERT_ERROR"), Translator.GetText("PAT_REGISTRATION_TEXT_EMAIL"), Translator.GetText("GEN_BTN_OK"));
                 return;

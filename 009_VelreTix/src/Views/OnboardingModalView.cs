@@ -38,6 +38,12 @@ namespace VelreTix.Views
                 options.SecondaryButtonClicked = async () =>
                 {
                     MarkAsSeen(type);
+                    // Over the home page its own log in runs, so it shows the signed-in tiles after.
+                    if (page is HomeView homeView)
+                    {
+                        homeView.OpenLoginViewHandler(homeView, System.EventArgs.Empty);
+                        return;
+                    }
                     await page.Navigation.PushAsyncSingle(new LoginView());
                 };
             }

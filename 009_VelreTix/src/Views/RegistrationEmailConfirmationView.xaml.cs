@@ -3,6 +3,7 @@ using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
 using VelreTix.Common.Resources;
 using VelreTix.Extensions;
+using VelreTix.Services;
 using VelreTix.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -34,7 +35,18 @@ namespace VelreTix.Views
 
         async void Continue_Clicked(object sender, EventArgs e)
         {
-            if (!await _vm.Login())
+            bool isLoggedIn;
+            try
+            {
+                isLoggedIn = await _vm.Login();
+            }
+            catch (VelreTixStatusException)
+            {
+                // The email is still not verified.
+                isLoggedIn = false;
+            }
+
+            if (!isLoggedIn)
             {
                 await DisplayAlert(Translator.GetText("GEN_TITLE_ALERT_ERROR"), Translator.GetText("PAT_REGISTRATION_TEXT_EMAIL"), Translator.GetText("GEN_BTN_OK"));
                 return;
@@ -49,9 +61,8 @@ namespace VelreTix.Views
             }
 
             var attachResponse = await _vm.Attach(_registerToken);
-            Page next = attachResponse?.Model?.Phone == null
-                ? (Page)new RegistrationReminderView(_registerToken, null)
-                : new CommPrefsView(true, RegistrationFlow.Standard);
+            // A new account has no mobile phone yet: the patient's phone on file is offered.
+            var next = new RegistrationReminderView(_registerToken, attachResponse?.Model?.Phone);
             NavigationPage.SetHasBackButton(next, false);
             await Navigation.PushAsyncSingle(next);
         }
@@ -59,6 +70,7 @@ namespace VelreTix.Views
         async void Resend_Clicked(object sender, EventArgs e)
         {
             await _vm.Register();
+            HideLoadingAnimation();
         }
 
         void ViewModelStateChangedHandler(object sender, ViewModelStateChangedEventArgs e)

@@ -71,8 +71,6 @@ namespace VelreTix.Views
 
         private async void NextButton_Clicked(object sender, EventArgs e)
         {
-            _vm.SaveTemporaryCredentials();
-
             bool? isLoggedIn;
             try
             {
@@ -86,7 +84,9 @@ namespace VelreTix.Views
             }
             catch (VelreTixStatusException)
             {
-                // The account is made but its email is not verified yet.
+                // The account is made but its email is not verified yet. The log in cleared the
+                // temporary credentials, which the email confirmation logs in with.
+                _vm.SaveTemporaryCredentials();
                 await Navigation.PushAsyncSingle(new RegistrationEmailConfirmationView(_model.RegisterToken));
                 return;
             }
@@ -103,9 +103,8 @@ namespace VelreTix.Views
             }
 
             var attachResponse = await _vm.Attach(_model.RegisterToken);
-            Page next = attachResponse?.Model?.Phone == null
-                ? (Page)new RegistrationReminderView(_model.RegisterToken, null)
-                : new CommPrefsView(true, RegistrationFlow.Standard);
+            // A new account has no mobile phone yet: the patient's phone on file is offered.
+            var next = new RegistrationReminderView(_model.RegisterToken, attachResponse?.Model?.Phone);
             NavigationPage.SetHasBackButton(next, false);
             await Navigation.PushAsyncSingle(next);
         }

@@ -13,7 +13,8 @@ using Xamarin.Forms.Xaml;
 namespace VelreTix.Views
 {
     /// <summary>
-    /// The account: contact preferences, reminders, orders, the FAQ and log out.
+    /// The account: contact preferences, reminders, orders, the FAQ and log out; signed out, the FAQ
+    /// and log in.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsView : ViewBase
@@ -52,6 +53,21 @@ namespace VelreTix.Views
             }));
         }
 
+        async void Login_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsyncSingle(new LoginView());
+        }
+
+        /// <summary>
+        /// The account's items need a signed-in user; a signed-out one can log in here.
+        /// </summary>
+        void ShowSignedInState()
+        {
+            var isSignedIn = _vm.IsAuthenticated();
+            commPrefsItem.IsVisible = remindersItem.IsVisible = ordersItem.IsVisible = logoutButton.IsVisible = isSignedIn;
+            loginButton.IsVisible = _vm.IsAnonymous();
+        }
+
         void Logout_Clicked(object sender, EventArgs e)
         {
             _vm.Logout();
@@ -72,6 +88,8 @@ namespace VelreTix.Views
             ordersItem.OnButtonClick += Orders_Clicked;
             faqItem.OnButtonClick += Faq_Clicked;
             logoutButton.Clicked += Logout_Clicked;
+            loginButton.Clicked += Login_Clicked;
+            ShowSignedInState();
             _vm.OnStateChanged += ViewModelStateChangedHandler;
         }
 
@@ -83,6 +101,7 @@ namespace VelreTix.Views
             ordersItem.OnButtonClick -= Orders_Clicked;
             faqItem.OnButtonClick -= Faq_Clicked;
             logoutButton.Clicked -= Logout_Clicked;
+            loginButton.Clicked -= Login_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }
