@@ -77,7 +77,7 @@ namespace VelreTix.Tests
             var wrongPin = phone.Run("type PIN = 100000", "tap Continue");
             Assert.Contains("The PIN you entered is not correct.", wrongPin);
 
-            var pin = Regex.Matches(_server.Output, @"to dana\.price@example\.com: your registration PIN is (\d{6})").Last().Groups[1].Value;
+            var pin = Regex.Matches(ServerOutput, @"to dana\.price@example\.com: your registration PIN is (\d{6})").Last().Groups[1].Value;
             var account = phone.Run("tap Try again", "type PIN = " + pin, "tap Continue");
             Assert.Contains("[entry] Account Email Address = \"dana.price@example.com\"", account);
 
@@ -112,12 +112,14 @@ namespace VelreTix.Tests
             }
         }
 
+        private string ServerOutput => string.Join("\n", _server.Output);
+
         /// <summary>
         /// Opens the link of the last verification email the server sent, as the person reading it does.
         /// </summary>
         private void OpenLastVerificationLink()
         {
-            var link = Regex.Matches(_server.Output, @"http://\S+/account/verify-email\?\S+").Last().Value;
+            var link = Regex.Matches(ServerOutput, @"http://\S+/account/verify-email\?\S+").Last().Value;
             using var client = new HttpClient();
             client.GetAsync(link).Result.EnsureSuccessStatusCode();
         }

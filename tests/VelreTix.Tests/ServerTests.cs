@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -28,21 +29,9 @@ namespace VelreTix.Tests
         private static readonly int _port = FreePort();
 
         private readonly Process _server;
-        private readonly System.Text.StringBuilder _output = new System.Text.StringBuilder();
 
-        /// <summary>
-        /// What the server printed so far (the emails and text messages it sends).
-        /// </summary>
-        public string Output
-        {
-            get
-            {
-                lock (_output)
-                {
-                    return _output.ToString();
-                }
-            }
-        }
+        /// <summary>What the server printed (the texts and emails it sends), one line each.</summary>
+        public ConcurrentQueue<string> Output { get; } = new ConcurrentQueue<string>();
 
         public ServerFixture()
         {
@@ -58,13 +47,7 @@ namespace VelreTix.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false
             });
-            _server.OutputDataReceived += (s, e) =>
-            {
-                lock (_output)
-                {
-                    _output.AppendLine(e.Data);
-                }
-            };
+            _server.OutputDataReceived += (s, e) => Output.Enqueue(e.Data);
             _server.BeginOutputReadLine();
             WaitUntilAnswering(url);
 
