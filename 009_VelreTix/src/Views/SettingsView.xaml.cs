@@ -13,8 +13,7 @@ using Xamarin.Forms.Xaml;
 namespace VelreTix.Views
 {
     /// <summary>
-    /// The account: contact preferences, reminders, orders, the FAQ and log out; signed out, the FAQ
-    /// and log in.
+    /// The account: contact preferences, reminders, orders, the FAQ and log out.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SettingsView : ViewBase
