@@ -63,7 +63,7 @@ namespace VelreTix.Tests
         }
 
         [Fact]
-        public void SignUp_ByRxNumber_FromThePinToTheContactPreferences()
+        public void SignUp_ByRxNumber_FromThePinToTheContactPreferencesAndTheRxList()
         {
             using var phone = new PhoneSession(PhoneSession.NewPhoneDir());
 
@@ -90,6 +90,10 @@ namespace VelreTix.Tests
             var prefs = phone.Run("tap Continue");
             Assert.Contains("== Communication Preferences (CommPrefsView) ==", prefs);
             Assert.Contains("[label] DANA PRICE", prefs);
+
+            // The new account holds the patient of the Rx number it was made with.
+            var rxs = phone.Run("tap Save", "tap Rx");
+            Assert.Contains("[label] 2468024-0103", rxs);
         }
 
         [Fact]

@@ -100,7 +100,7 @@ namespace VelreTix.Views
         void ShowSignedInState()
         {
             var isSignedIn = _vm.IsAuthenticated();
-            commPrefsItem.IsVisible = remindersItem.IsVisible = ordersItem.IsVisible = logoutButton.IsVisible = isSignedIn;
+            commPrefsItem.IsVisible = phoneItem.IsVisible = phoneLabel.IsVisible = remindersItem.IsVisible = ordersItem.IsVisible = logoutButton.IsVisible = isSignedIn;
             loginButton.IsVisible = _vm.IsAnonymous();
         }
 
