@@ -89,6 +89,21 @@ namespace VelreTix.Views
             }));
         }
 
+        async void Login_Clicked(object sender, EventArgs e)
+        {
+            await Navigation.PushAsyncSingle(new LoginView());
+        }
+
+        /// <summary>
+        /// The account's items need a signed-in user; a signed-out one can log in here.
+        /// </summary>
+        void ShowSignedInState()
+        {
+            var isSignedIn = _vm.IsAuthenticated();
+            commPrefsItem.IsVisible = phoneItem.IsVisible = phoneLabel.IsVisible = remindersItem.IsVisible = ordersItem.IsVisible = logoutButton.IsVisible = isSignedIn;
+            loginButton.IsVisible = _vm.IsAnonymous();
+        }
+
         void Logout_Clicked(object sender, EventArgs e)
         {
             _vm.Logout();
@@ -110,6 +125,8 @@ namespace VelreTix.Views
             ordersItem.OnButtonClick += Orders_Clicked;
             faqItem.OnButtonClick += Faq_Clicked;
             logoutButton.Clicked += Logout_Clicked;
+            loginButton.Clicked += Login_Clicked;
+            ShowSignedInState();
             _vm.OnStateChanged += ViewModelStateChangedHandler;
             await ShowPhone();
         }
@@ -123,6 +140,7 @@ namespace VelreTix.Views
             ordersItem.OnButtonClick -= Orders_Clicked;
             faqItem.OnButtonClick -= Faq_Clicked;
             logoutButton.Clicked -= Logout_Clicked;
+            loginButton.Clicked -= Login_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }
