@@ -68,7 +68,7 @@ namespace VelreTix.Tests
             using var phone = new PhoneSession(PhoneSession.NewPhoneDir());
 
             var empty = phone.Run("tap Continue", "tap Sign up", "tap Enter Rx number", "tap Continue");
-            Assert.Contains("Refill Rx number required", empty);
+            Assert.Contains("Enter a prescription number.", empty);
             var unknown = phone.Run("type Rx number = 1111111-0101", "toggle I have read", "tap Continue");
             Assert.Contains("Rx number not found", unknown);
 

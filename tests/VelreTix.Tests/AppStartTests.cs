@@ -17,7 +17,7 @@ namespace VelreTix.Tests
         }
 
         [Fact]
-        public void Start_ShowsTheHomeScreen_WithTheAnonymousTilesAndLogIn()
+        public void Start_ShowsTheHomeScreen_WithTheAnonymousTilesAndLogIn_UnderTheWelcomePopup()
         {
             var output = RunPhone("show");
 
@@ -28,6 +28,7 @@ namespace VelreTix.Tests
             Assert.Contains("[button] Log in", home);
             Assert.Contains("Sign up", home);
             Assert.DoesNotContain("Orders", home);
+            Assert.Contains("-- popup (OnboardingModalView) --\n  [button] x_for_list_item\n  [label] Welcome\n  [label] Refill and", home);
             Assert.DoesNotContain("! the app failed", output);
         }
 

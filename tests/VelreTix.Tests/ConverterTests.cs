@@ -24,10 +24,10 @@ namespace VelreTix.Tests
             var atOnePharmacy = new RxSummaryByLocationViewModel(items: new ObservableCollection<RxSummaryViewModel> { new RxSummaryViewModel(), new RxSummaryViewModel() });
             var group = new RxSummaryGroupViewModel(null, PrescriptionStatus.Ready, new[] { atOnePharmacy });
 
-            Assert.Equal("Rx group ready (2)", converter.Convert(group, typeof(string), "Count", null));
+            Assert.Equal("Ready for pickup (2)", converter.Convert(group, typeof(string), "Count", null));
             // A status without its own text reads as the recent group.
             group.Status = PrescriptionStatus.Expired;
-            Assert.Equal("Rx group recent", converter.Convert(group, typeof(string), null, null));
+            Assert.Equal("Recently filled", converter.Convert(group, typeof(string), null, null));
         }
 
         [Fact]

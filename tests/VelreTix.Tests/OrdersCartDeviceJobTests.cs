@@ -72,7 +72,7 @@ namespace VelreTix.Tests
             var output = AppStartTests.RunPhone("open shortcut://actions/QuickRefill", "answer Manual", "back",
                 "open shortcut://actions/Transfer", "back", "open shortcut://actions/Find");
 
-            Assert.Contains("action sheet: Quick add", Screen(output, "open shortcut://actions/QuickRefill"));
+            Assert.Contains("action sheet: Add a prescription", Screen(output, "open shortcut://actions/QuickRefill"));
             Assert.Contains("(RefillStart)", Screen(output, "answer Manual"));
             Assert.Contains("(TransferPatientInfo)", Screen(output, "open shortcut://actions/Transfer"));
             Assert.Contains("(PharmacySearchView)", Screen(output, "open shortcut://actions/Find"));

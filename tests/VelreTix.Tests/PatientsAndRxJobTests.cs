@@ -36,8 +36,8 @@ namespace VelreTix.Tests
             }).ToArray());
 
             var list = Screen(output, "tap Rx");
-            Assert.Contains("[label] Rx group ready\n[label] Lakeland Square Pharmacy\n[label] ATORVASTATIN", list);
-            Assert.Contains("[label] Rx group due\n[label] LISINOPRIL", list);
+            Assert.Contains("[label] Ready for pickup\n[label] Lakeland Square Pharmacy\n[label] ATORVASTATIN", list);
+            Assert.Contains("[label] Due for refill\n[label] LISINOPRIL", list);
             var details = Screen(output, "tap LISINOPRIL");
             Assert.Contains("Take 1 tablet by mouth once daily", details);
             Assert.Contains("MARIA CHEN MD", details);
@@ -46,7 +46,7 @@ namespace VelreTix.Tests
             var back = Screen(output, "back");
             Assert.DoesNotContain("LISINOPRIL", back);
             Assert.Contains("Hidden prescriptions: 1", back);
-            Assert.Contains("[label] Rx group archive\n[label] LISINOPRIL", Screen(output, "tap Show hidden prescriptions"));
+            Assert.Contains("[label] Hidden\n[label] LISINOPRIL", Screen(output, "tap Show hidden prescriptions"));
         }
 
         [Fact]

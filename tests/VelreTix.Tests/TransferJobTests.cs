@@ -28,11 +28,11 @@ namespace VelreTix.Tests
             var output = AppStartTests.RunPhone(
                 "location 28.04 -81.95", "tap x_for_list_item", "tap Transfer",
                 "type First name = Dana", "type Last name = Price", "type Phone = 8635550106", "tap Continue",
-                "tap Transfer other pharmacy", "tap Quick choose location",
-                "type Transfer search = Apothecary", "tap Lake Region Apothecary",
+                "tap Another pharmacy", "tap Choose a pharmacy",
+                "type Search by pharmacy name = Apothecary", "tap Lake Region Apothecary",
                 "toggle Transfer all prescriptions", "tap Continue",
-                "photo " + label, "answer Transfer upload pictures",
-                "tap Transfer add prescriptions", "answer Transfer manually enter",
+                "photo " + label, "answer Upload pictures",
+                "tap Add prescriptions", "answer Enter manually",
                 "type Prescription number = 2345678-0101", "type Medication = Atorvastatin 20", "tap Add",
                 "type Medication = Atorvastatin", "tap Add", "tap Continue",
                 "tap Choose a pharmacy", "tap Select", "tap Continue", "tap Submit");
