@@ -1,8 +1,9 @@
 // Stand-in for the Android host's Android.App namespace (Mono.Android), written from the callers.
 // Activities are plain objects whose lifecycle the host drives through Instrumentation; the system services do
-// nothing but keep plain state.
+// nothing but keep plain state (an alarm goes off only when the host says).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
@@ -181,23 +182,44 @@ namespace Android.App
         Rtc = 1,
     }
 
-    /// <summary>Nothing wakes here: alarms are accepted and never go off.</summary>
+    /// <summary>
+    /// Alarms are kept, one per pending intent, until cancelled; time does not wake them here: the host makes
+    /// the earliest go off (<see cref="GoOffNext"/>), once, as a one-shot alarm does.
+    /// </summary>
     public class AlarmManager : Java.Lang.Object
     {
-        public virtual void Set(AlarmType type, long triggerAtMillis, PendingIntent operation)
-        {
-        }
+        private readonly List<KeyValuePair<long, PendingIntent>> _alarms = new List<KeyValuePair<long, PendingIntent>>();
 
-        public virtual void SetExact(AlarmType type, long triggerAtMillis, PendingIntent operation)
-        {
-        }
+        /// <summary>The alarms set: when (milliseconds since 1970, UTC) and what is sent, earliest first.</summary>
+        public List<KeyValuePair<long, PendingIntent>> Alarms => _alarms.OrderBy(a => a.Key).ToList();
 
-        public virtual void SetExactAndAllowWhileIdle(AlarmType type, long triggerAtMillis, PendingIntent operation)
-        {
-        }
+        public virtual void Set(AlarmType type, long triggerAtMillis, PendingIntent operation) => Add(triggerAtMillis, operation);
+
+        public virtual void SetExact(AlarmType type, long triggerAtMillis, PendingIntent operation) => Add(triggerAtMillis, operation);
+
+        public virtual void SetExactAndAllowWhileIdle(AlarmType type, long triggerAtMillis, PendingIntent operation) => Add(triggerAtMillis, operation);
 
         public virtual void Cancel(PendingIntent operation)
         {
+            _alarms.RemoveAll(a => a.Value == operation);
+        }
+
+        /// <summary>The earliest alarm goes off: it is dropped, then its pending intent is sent. Gives it, or null when none is set.</summary>
+        public PendingIntent GoOffNext()
+        {
+            PendingIntent operation = Alarms.FirstOrDefault().Value;
+            if (operation != null)
+            {
+                Cancel(operation);
+                operation.Send();
+            }
+            return operation;
+        }
+
+        private void Add(long triggerAtMillis, PendingIntent operation)
+        {
+            Cancel(operation);
+            _alarms.Add(new KeyValuePair<long, PendingIntent>(triggerAtMillis, operation));
         }
     }
 
@@ -234,6 +256,15 @@ namespace Android.App
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get("activity", requestCode, intent, flags);
 
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => Get("broadcast", requestCode, intent, flags);
+
+        /// <summary>A broadcast reaches a new receiver of the class its intent names.</summary>
+        public void Send()
+        {
+            if (_kind == "broadcast")
+            {
+                ((BroadcastReceiver)Activator.CreateInstance(Intent.ComponentType)).OnReceive(Application.Context, Intent);
+            }
+        }
 
         public void Cancel()
         {

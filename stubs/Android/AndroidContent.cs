@@ -59,7 +59,7 @@ namespace Android.Content
         }
     }
 
-    /// <summary>Nothing is broadcast here (alarms never go off), so no receiver is called.</summary>
+    /// <summary>Called only when an alarm goes off (its broadcast pending intent is sent).</summary>
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         public abstract void OnReceive(Context context, Intent intent);

@@ -30,6 +30,12 @@ namespace AndroidX.Core.App
 {
     public abstract class JobIntentService : Service
     {
+        /// <summary>The work runs at once, on the caller's thread: a new service of the class handles it.</summary>
+        public static void EnqueueWork(Context context, Java.Lang.Class cls, int jobId, Intent work)
+        {
+            ((JobIntentService)System.Activator.CreateInstance(cls.Type)).OnHandleWork(work);
+        }
+
         protected abstract void OnHandleWork(Intent intent);
     }
 

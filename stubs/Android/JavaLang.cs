@@ -188,6 +188,8 @@ namespace Java.Lang
 
         public Type Type { get; }
 
+        public static Class FromType(Type type) => new Class(type);
+
         public Reflect.Field GetDeclaredField(string name) => new Reflect.Field(name);
     }
 }

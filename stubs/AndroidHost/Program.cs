@@ -19,7 +19,7 @@ namespace AndroidHost
     {
         private const string Usage = "usage: AndroidHost [--server URL] [--culture NAME] [--location LAT,LNG] [--scan TEXT] [shortcut-or-app-link-uri]";
         private const string Commands = "commands: tap <text> | type <name> = <text> | toggle <name> | pick <name> = <item> | answer <button> | tap outside (a popup) | back | show"
-            + " | scan <text> | photo <file> | location <lat> <lng> | culture <name> | open <uri> | quit";
+            + " | scan <text> | photo <file> | location <lat> <lng> | culture <name> | open <uri> | alarm | quit";
 
         /// <summary>
         /// The app is idle once its main thread got no work for this long: longer than the pauses the app makes
@@ -227,6 +227,9 @@ namespace AndroidHost
                             _phone.Deliver(intent);
                         }
                         break;
+                    case "alarm":
+                        problem = GoOffAlarm();
+                        break;
                     case "quit":
                     case "exit":
                         return false;
@@ -263,6 +266,21 @@ namespace AndroidHost
             {
                 Console.WriteLine("(the app is still busy)");
             }
+        }
+
+        /// <summary>The earliest alarm the app set goes off now (its receiver gets its intent); then the alarms set are listed.</summary>
+        private static string GoOffAlarm()
+        {
+            var alarms = (Android.App.AlarmManager)Android.App.Application.Context.GetSystemService(Context.AlarmService);
+            Android.App.PendingIntent operation = alarms.GoOffNext();
+            if (operation == null)
+            {
+                return "no alarm is set";
+            }
+            Console.WriteLine("(the alarm of " + operation.Intent.Action + " went off)");
+            Console.WriteLine("(alarms set: " + string.Join(", ", alarms.Alarms.Select(a => a.Value.Intent.Action + " at "
+                + DateTimeOffset.FromUnixTimeMilliseconds(a.Key).ToLocalTime().ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture))) + ")");
+            return null;
         }
 
         /// <summary>A tap answers the dialog on top if there is one; else it reaches the top popup, else the page.</summary>

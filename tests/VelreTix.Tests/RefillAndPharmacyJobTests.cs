@@ -27,11 +27,12 @@ namespace VelreTix.Tests
         [Fact]
         public void QuickRefill_RefusesABadNumber_ThenRefillsAndNamesTheUnknownOne()
         {
-            var output = AppStartTests.RunPhone("tap Continue", "tap Quick", "answer Manual",
+            var output = AppStartTests.RunPhone("scan 98765", "tap Continue", "tap Quick", "answer Scan", "tap OK",
                 "type Prescription number = 12345", "type Last name = Carter", "tap Continue",
                 "type Prescription number = 8901234-0103", "tap Add another", "type Prescription number #2 = 9999999-0103",
                 "tap Continue", "tap Continue", "tap Confirm");
 
+            Assert.Contains("This barcode is not a prescription label.", After(output, "> answer Scan"));
             Assert.Contains("like 1234567-0101", Between(output, "> type Last name = Carter", "> type Prescription number = 8901234"));
             var complete = After(output, "> tap Confirm");
             Assert.Contains("(RefillComplete)", complete);
@@ -45,10 +46,11 @@ namespace VelreTix.Tests
             var output = AppStartTests.RunPhone(LogIn.Concat(new[]
             {
                 "tap Rx", "tap Refill", "toggle 1234567-0101",
-                "type Prescription number = 1234567-0101", "type Last name = Lopez", "tap Add another", "tap OK",
+                "scan 12345670101001", "tap Scan", "type Last name = Lopez", "tap Add another", "tap OK",
                 "tap Continue", "tap Continue", "tap Confirm"
             }).ToArray());
 
+            Assert.Contains("Prescription number = \"1234567-0101\"", After(output, "> tap Scan"));
             Assert.Contains("This prescription is already in the list.", After(output, "> tap Add another"));
             var complete = After(output, "> tap Confirm");
             Assert.Contains("Refill requested", complete);

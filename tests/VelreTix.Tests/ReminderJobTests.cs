@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using VelreTix.Common;
 using VelreTix.Data;
 using VelreTix.DomainModel;
@@ -29,13 +30,16 @@ namespace VelreTix.Tests
                 "pick Choose a prescription = LISINOPRIL 10 MG TABLET", "pick Repeat = Weekly", "tap Save", "tap OK",
                 "toggle Monday", "toggle Friday", "tap Save",
                 "tap LISINOPRIL 10 MG TABLET", "pick Time = 09:15", "tap Save", "toggle Reminders on", "back",
-                "tap Create reminder");
+                "tap Create reminder", "alarm");
 
             Assert.Contains("Choose at least one day", output);
             var list = output.Substring(output.LastIndexOf("(RemindersView)", StringComparison.Ordinal));
             Assert.Contains("[switch] Reminders on: on", list);
             Assert.Contains("[list] 1 items", list);
             Assert.Contains("Every Monday and Friday at 9:15am", list);
+            var alarm = Regex.Match(output, "\\(the alarm of (\\S+) went off\\)\\r?\\n\\(alarms set: (.*)\\)");
+            Assert.Contains(alarm.Groups[1].Value + " at", alarm.Groups[2].Value);
+            Assert.Equal(2, Regex.Matches(alarm.Groups[2].Value, "RX_REMINDER_").Count);
         }
 
         [Fact]

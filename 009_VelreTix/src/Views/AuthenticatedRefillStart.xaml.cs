@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using VelreTix.Common;
+using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
+using VelreTix.Common.Exceptions;
 using VelreTix.Common.Resources;
 using VelreTix.Extensions;
 using VelreTix.ViewModels;
@@ -60,6 +62,22 @@ namespace VelreTix.Views
             });
         }
 
+        async void ScanButton_Clicked(object sender, EventArgs e)
+        {
+            try
+            {
+                await _manual.GetRxNumberByCamera();
+            }
+            catch (CameraException ex) when (ex.Type == CameraExceptionType.InvalidBarCode)
+            {
+                _manual.Error = ViewModelError.InvalidScannedBarcodeFormat_3;
+            }
+            catch (Exception ex)
+            {
+                Log($"Scanning a prescription failed|EX:{ex.Message}");
+            }
+        }
+
         async void Next_Clicked(object sender, EventArgs e)
         {
             if (!_vm.Validate())
@@ -89,7 +107,9 @@ namespace VelreTix.Views
             _nextButton.Clicked += Next_Clicked;
             selectAllButton.Clicked += SelectAll_Clicked;
             addButton.Clicked += AddButton_Clicked;
+            scanButton.Clicked += ScanButton_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
+            _manual.OnStateChanged += ViewModelStateChangedHandler;
         }
 
         protected override void OnDisappearing()
@@ -98,7 +118,9 @@ namespace VelreTix.Views
             _nextButton.Clicked -= Next_Clicked;
             selectAllButton.Clicked -= SelectAll_Clicked;
             addButton.Clicked -= AddButton_Clicked;
+            scanButton.Clicked -= ScanButton_Clicked;
             _vm.OnStateChanged -= ViewModelStateChangedHandler;
+            _manual.OnStateChanged -= ViewModelStateChangedHandler;
         }
     }
 }

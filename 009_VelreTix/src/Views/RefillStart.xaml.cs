@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using Rg.Plugins.Popup.Services;
 using VelreTix.Common;
+using VelreTix.Common.Enums;
 using VelreTix.Common.EventArgs;
+using VelreTix.Common.Exceptions;
 using VelreTix.Common.Resources;
 using VelreTix.DomainModel;
 using VelreTix.Extensions;
@@ -100,6 +102,10 @@ namespace VelreTix.Views
                 {
                     await _vm.AddPrescriptionByCamera();
                     return;
+                }
+                catch (CameraException ex) when (ex.Type == CameraExceptionType.INVALID_BARCODE)
+                {
+                    _vm.Error = ViewModelError.InvalidScannedBarcodeFormat_3;
                 }
                 catch (Exception ex)
                 {

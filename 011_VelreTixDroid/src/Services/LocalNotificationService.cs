@@ -111,7 +111,8 @@ namespace VelreTix.Droid.Services
 
             //Schedule Alarm
             AlarmManager alarmManager = GetAlarmManager();
-            // Only a single alarm is set. On API 23+ it fires even in Doze. On the oldest
+            // Only a single alarm is set (ScheduledAlarmReceiver has the reminders scheduled
+            // again when it goes off). On API 23+ it fires even in Doze. On the oldest
             // versions, Set may be delivered late.
             if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
             {
