@@ -1220,7 +1220,7 @@ namespace VelreTix.Stubs.Server
             request.StatusId = RxTransReqStatus.PENDING;
             request.CustId = customer?.CustId;
             _transfers.Add(model);
-            Console.WriteLine($"[transfer] #{request.RxTransReqId} ({_transfers.Count} stored): {model.Prescriptions?.Count ?? 0} Rx(s) and {request.RxImageTotal} image(s) from {request.SourceName} to {request.FacilityId}");
+            Console.WriteLine($"[transfer] #{request.RxTransReqId} ({_transfers.Count} stored): {model.Prescriptions?.Count ?? 0} Rx(s) ({string.Join(", ", model.Prescriptions?.Select(p => p.RxNumber) ?? new string[0])}) and {request.RxImageTotal} image(s) from {request.SourceName} to {request.FacilityId}");
             return new SubmitTransferResponse { ResponseStatus = VelreTixStatus.OK, Model = request.RxTransReqId };
         }
 
@@ -1254,10 +1254,16 @@ namespace VelreTix.Stubs.Server
                 .Where(rx => string.IsNullOrEmpty(facilityId) || rx.FacilityId == facilityId)
                 .Select(rx => ToItemInfo(customer, rx))
                 .ToList();
-            return Facade(new ItemCatalogModel { ItemList = items }, VelreTixStatus.OK);
+            return Facade(new ItemCatalogModel { ItemList = items }, CartStatus(customer));
         }
 
-        public FacadeResponseModel<CartModel> GetCart(CustomerRecord customer) => Facade(Cart(customer), VelreTixStatus.OK);
+        public FacadeResponseModel<CartModel> GetCart(CustomerRecord customer) => Facade(Cart(customer), CartStatus(customer));
+
+        /// <summary>
+        /// A cart finalized and not yet paid (confirming clears its orders) answers FinalizationException, for the app to roll it back.
+        /// </summary>
+        private static VelreTixStatus CartStatus(CustomerRecord customer) =>
+            customer.ConfirmedOrders == null ? VelreTixStatus.OK : VelreTixStatus.FinalizationException;
 
         public FacadeResponseModel<CartModel> UpdateCart(CustomerRecord customer, List<ItemLocatorModel> items)
         {

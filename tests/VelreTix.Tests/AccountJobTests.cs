@@ -87,13 +87,18 @@ namespace VelreTix.Tests
             var reminders = phone.Run("tap Continue");
             Assert.Contains("[entry] Mobile phone = \"(863) 555-0106\"", reminders);
 
-            var prefs = phone.Run("tap Continue");
+            // Another mobile number than the patient's goes through the PIN texted to it.
+            var pinEntry = phone.Run("type Mobile phone = 8635550177", "tap Continue");
+            Assert.Contains("== Confirm Mobile Phone (PhoneConfirmView) ==", pinEntry);
+            var phonePin = Regex.Matches(ServerOutput, @"to 8635550177: your confirmation PIN is (\d{6})").Last().Groups[1].Value;
+            var prefs = phone.Run("type PIN = " + phonePin, "tap Confirm");
             Assert.Contains("== Communication Preferences (CommPrefsView) ==", prefs);
             Assert.Contains("[label] DANA PRICE", prefs);
 
             // The new account holds the patient of the Rx number it was made with.
             var rxs = phone.Run("tap Save", "tap Rx");
             Assert.Contains("[label] 2468024-0103", rxs);
+            Assert.Contains("[label] (863) 555-0177", phone.Run("back", "tap Settings"));
         }
 
         [Fact]

@@ -53,13 +53,14 @@ namespace VelreTix.Tests
         {
             var output = AppStartTests.RunPhone(LogIn.Concat(new[]
             {
-                "tap Rx", "tap Pay", "toggle ATORVASTATIN", "toggle ALBUTEROL", "tap Checkout", "tap Add a card",
+                "tap Rx", "tap Pay", "toggle ATORVASTATIN", "toggle ALBUTEROL", "tap Checkout", "back", "tap Checkout", "tap Add a card",
                 "type Card number = 4111 1111 1111 1112", "type Expiry = 12/30", "tap Save card", "type Card number = 4111 1111 1111 1111",
                 "tap Save card", "tap Pay", "tap OK", "tap Cancel"
             }).ToArray());
 
             Assert.Contains("[label] $22.95", Screen(output, "toggle ALBUTEROL"));
             Assert.Contains("(CartConfirmView)", Screen(output, "tap Checkout"));
+            Assert.Contains("(CartConfirmView)", Screen(output, "tap Checkout", 2));
             Assert.Contains("Enter a valid card number", Screen(output, "tap Save card"));
             Assert.Contains("Visa ending in 1111", Screen(output, "tap Save card", 2));
             Assert.Contains("alert: Payment declined", Screen(output, "tap Pay", 2));

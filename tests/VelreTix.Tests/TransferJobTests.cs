@@ -15,8 +15,11 @@ namespace VelreTix.Tests
     [Collection("Server")]
     public class TransferJobTests : IClassFixture<ServerFixture>
     {
+        private readonly ServerFixture _server;
+
         public TransferJobTests(ServerFixture server)
         {
+            _server = server;
         }
 
         [Fact]
@@ -34,7 +37,7 @@ namespace VelreTix.Tests
                 "photo " + label, "answer Transfer upload pictures",
                 "tap Transfer add prescriptions", "answer Transfer manually enter",
                 "type Prescription number = 2345678-0101", "type Medication = Atorvastatin 20", "tap Add",
-                "type Medication = Atorvastatin", "tap Add", "tap Continue",
+                "type Medication = Atorvastatin", "type Prescription number = 4410023", "tap Add", "tap Continue",
                 "tap Choose a pharmacy", "tap Select", "tap Continue", "tap Submit");
 
             Assert.Contains("Enter a medication name of up to 30 letters", output);
@@ -43,6 +46,8 @@ namespace VelreTix.Tests
             Assert.Contains("Lake Region Apothecary / 301 Cypress Gardens Blvd / Winter Haven, FL 33880", summary);
             Assert.Contains("Transferring 2 prescriptions", summary);
             Assert.Contains("-- alert: Transfer Sent --", summary);
+            // Another pharmacy's Rx number is sent as typed.
+            Assert.Contains("1 Rx(s) (4410023) and", string.Join("\n", _server.Output));
         }
 
         [Fact]

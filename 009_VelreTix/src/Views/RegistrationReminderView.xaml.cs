@@ -16,6 +16,7 @@ namespace VelreTix.Views
     public partial class RegistrationReminderView : ViewBase
     {
         readonly RegistrationRemindersViewModel _vm;
+        PhoneConfirmView _pinEntry;
 
         public RegistrationReminderView(string registerToken, string phone)
         {
@@ -27,7 +28,17 @@ namespace VelreTix.Views
 
         async void Submit_Clicked(object sender, EventArgs e)
         {
-            if (await _vm.SubmitPhone() != true)
+            var submitted = await _vm.SubmitPhone();
+            // false: a PIN went to another number, confirmed on the PIN entry (unless the session
+            // expired, whose error shows); the registration goes on once the PIN entry is settled.
+            if (submitted == false && _vm.Error != ViewModelError.SessionExpired)
+            {
+                _pinEntry = new PhoneConfirmView();
+                await Navigation.PushAsyncSingle(_pinEntry);
+                return;
+            }
+
+            if (submitted != true)
             {
                 return;
             }
@@ -53,12 +64,18 @@ namespace VelreTix.Views
             OnStateChanged(sender, e);
         }
 
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             base.OnAppearing();
             submitButton.Clicked += Submit_Clicked;
             skipButton.Clicked += Skip_Clicked;
             _vm.OnStateChanged += ViewModelStateChangedHandler;
+
+            if ((_pinEntry?.BindingContext as PhoneConfirmViewModel)?.State == ViewModelState.Success)
+            {
+                _pinEntry = null;
+                await Continue();
+            }
         }
 
         protected override void OnDisappearing()
