@@ -1260,7 +1260,7 @@ namespace VelreTix.Stubs.Server
         public FacadeResponseModel<CartModel> GetCart(CustomerRecord customer) => Facade(Cart(customer), CartStatus(customer));
 
         /// <summary>
-        /// A cart finalized and not yet paid (confirming clears its orders) answers FinalizationException, for the app to roll it back.
+        /// A cart finalized and not yet paid (paying or rolling back clears its orders) answers FinalizationException, for the app to roll it back.
         /// </summary>
         private static VelreTixStatus CartStatus(CustomerRecord customer) =>
             customer.ConfirmedOrders == null ? VelreTixStatus.OK : VelreTixStatus.FinalizationException;
