@@ -163,17 +163,12 @@ namespace VelreTix.DomainModel
             hashCode = hashCode1 + type.GetHashCode();
             if (DaysOfWeek != null)
             {
-                hashCode = (hashCode * 59) + DaysOfWeek.GetHashCode();
+                hashCode = (hashCode * 59) + DaysOfWeek.Aggregate(0, (h, d) => (h * 59) + d.GetHashCode());
             }
 
             if (RemindTimes != null)
             {
-                hashCode = (hashCode * 59) + RemindTimes.GetHashCode();
-            }
-
-            if (NotificationIds != null)
-            {
-                hashCode = (hashCode * 59) + NotificationIds.GetHashCode();
+                hashCode = (hashCode * 59) + RemindTimes.Aggregate(0, (h, t) => (h * 59) + t.GetHashCode());
             }
 
             hashCode = (hashCode * 59) + NotificationCount.GetHashCode();
