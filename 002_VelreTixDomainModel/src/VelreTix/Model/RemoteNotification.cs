@@ -179,7 +179,7 @@ namespace VelreTix.Model
                                 case JsonToken.Float:
                                     if (string.IsNullOrWhiteSpace(lastKey))
                                         continue;
-                                    AdditionalInfo.Add(lastKey, reader.Value.ToString());
+                                    AdditionalInfo[lastKey] = reader.Value.ToString();
                                     break;
 
                                 // Object and array starts, booleans and nulls clear lastKey. Array
