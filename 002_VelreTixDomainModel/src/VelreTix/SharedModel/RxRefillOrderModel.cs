@@ -130,7 +130,7 @@ namespace VelreTix.SharedModel
             (
              
                 this.Refills == other.Refills || 
-                this.Refills != null &&
+                this.Refills != null && other.Refills != null &&
                 this.Refills.SequenceEqual(other.Refills)
             );
         }
@@ -157,7 +157,7 @@ namespace VelreTix.SharedModel
                     hashCode = hashCode * 59 + this.PromisedDateTimeOption.GetHashCode();
                 
                 if (this.Refills != null)
-                    hashCode = hashCode * 59 + this.Refills.GetHashCode();
+                    hashCode = hashCode * 59 + this.Refills.Aggregate(17, (h, r) => h * 59 + (r == null ? 0 : r.GetHashCode()));
                 return hashCode;
             }
         }
