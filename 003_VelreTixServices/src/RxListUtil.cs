@@ -96,6 +96,10 @@ namespace VelreTix.Services
 
                 return shouldShowDot;
             }
+            catch (VelreTixStatusException)
+            {
+                throw;
+            }
             catch(Exception e)
             {
                 // Failures are logged only when the main page implements IEnableLogger; either way
