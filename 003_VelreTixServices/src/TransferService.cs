@@ -100,8 +100,10 @@ namespace VelreTix.Services
                     });
 
                 // Photo failures do not change the result; they end up in the cache for a later
-                // resubmission.
-                await SubmitImages(images);
+                // resubmission. Photos still pending from earlier transfers are sent along too.
+                var pending = await GetTransferFromCache() ?? Enumerable.Empty<RxTransferRequestImage>();
+
+                await SubmitImages(images.Concat(pending));
             }
 
             return true;
