@@ -435,9 +435,13 @@ namespace VelreTix.Services
                         this.Log().Debug($"Saving '{deviceInfoToSave.NetworkType}' device '{deviceInfoToSave.PushToken}' for push notifications.");
 
                         //Refresh token if token is expired
-                        await PolicyService.FallBackPolicyForMaintenance<HttpResponseMessage>()
+                        var response = await PolicyService.FallBackPolicyForMaintenance<HttpResponseMessage>()
                                     .WrapAsync(PolicyService.UnauthorizedRetryExecutionPolicyAsync(this, 1))
                                     .ExecuteAsync(async () => await _sa.UserInitiated.AddDevice(AuthToken, deviceInfoToSave));
+                        if (response != null && response.IsSuccessStatusCode)
+                        {
+                            _keyStore.SavePropertyValueToKeystore(DEVICE_TOKEN_KEY, pushToken);
+                        }
                     }
                 }
             }
@@ -460,7 +464,6 @@ namespace VelreTix.Services
             {
                 if (string.Compare(devicePushToken, currentStoredToken, StringComparison.Ordinal) != 0)
                 {
-                    _keyStore.SavePropertyValueToKeystore(DEVICE_TOKEN_KEY, devicePushToken);
                     return devicePushToken;
                 }
             }
