@@ -216,11 +216,11 @@ namespace VelreTix.ViewModels
                 return null;
             }
             // An incomplete model is fetched once more. The second response's model is returned
-            // without repeating this check.
+            // only if it carries a minimum OS version.
             if (response.Model == null || response.Model.CurrentAppBuild == 0 || response.Model.MinimumAppBuild == 0 || response.Model.MinimumOsVersion == null || response.Model.OS == null)
             {
                 response = await GetMobileSettingsResponse();
-                if (response == null)
+                if (response == null || response.Model == null || response.Model.MinimumOsVersion == null)
                 {
                     return null;
                 }
@@ -299,7 +299,7 @@ namespace VelreTix.ViewModels
         private void SetupRateFeatureToggel(FeatureToggle featureToggle)
         {
             bool isRateFeatureEnabled = featureToggle.IsFeatureToggleEnabled();
-            StoreRateFeatureEnabled(false);
+            StoreRateFeatureEnabled(isRateFeatureEnabled);
         }
 
         private void SetupEmailConfirmationFeatureToggel(FeatureToggle featureToggle)

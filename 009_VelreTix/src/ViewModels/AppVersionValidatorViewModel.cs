@@ -235,8 +235,8 @@ namespace VelreTix.ViewModels
                 return null;
 
             // A zero build number or a null field counts as incomplete and triggers exactly one
-            // more request. The second response's model is returned even if it is still
-            // incomplete.
+            // more request. The second response's model is returned only if it carries a minimum
+            // OS version.
             if (response.Model == null
                 || response.Model.CurrentAppBuild == 0
                 || response.Model.MinimumAppBuild == 0
@@ -245,7 +245,7 @@ namespace VelreTix.ViewModels
             {
                 response = await GetMobileSettingsResponse();
 
-                if (response == null)
+                if (response == null || response.Model == null || response.Model.MinimumOsVersion == null)
                     return null;
             }
 
@@ -315,7 +315,7 @@ namespace VelreTix.ViewModels
         private void SetupRateFeatureToggel(FeatureToggle featureToggle)
         {
             var isRateFeatureEnabled = Extensions.FeatureToggleExtensions.IsFeatureToggleEnabled(featureToggle);
-            StoreRateFeatureEnabled(false);
+            StoreRateFeatureEnabled(isRateFeatureEnabled);
         }
 
         private void SetupEmailConfirmationFeatureToggel(FeatureToggle featureToggle)
