@@ -92,8 +92,9 @@ namespace VelreTix.ViewModels
         /// <returns>Whether both items are equal</returns>
         public bool Equals(AuthenticatedRefillSummaryViewModel other)
         {
-            // Throws when RxNumber or StoreNumber is null, or when other is null.
-            return RxNumber.Equals(other.RxNumber) && StoreNumber.Equals(other.StoreNumber);
+            // Null numbers compare equal only to null numbers; a null other is never equal.
+            if (other == null) return false;
+            return object.Equals(RxNumber, other.RxNumber) && object.Equals(StoreNumber, other.StoreNumber);
         }
 
         /// <summary>
