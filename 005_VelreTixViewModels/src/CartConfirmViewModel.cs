@@ -201,7 +201,6 @@ namespace VelreTix.ViewModels
             if (DateTime.Now >= _session.SessionExpiration)
             {
                 CreateSession();
-                AddCard();
                 return;
             }
 
@@ -244,7 +243,6 @@ namespace VelreTix.ViewModels
             if (DateTime.Now >= _session.SessionExpiration)
             {
                 CreateSession();
-                await UseNewCard(action, retryCount);
                 return;
             }
 
@@ -305,7 +303,7 @@ namespace VelreTix.ViewModels
                             await CompleteOrder(revalidateResponse, action, retryCount);
                         });
                 }
-                else if (SelectedCard.RequiresValidation || SelectedCard.IsExpired)
+                else if (SelectedCard != null && (SelectedCard.RequiresValidation || SelectedCard.IsExpired))
                 {
                     MitavelOnlinePayments.DisplayRevalidatePrompt(
                         new ValidateRequest(_session.transactionReferenceID, SelectedCard, _popsOrderId, PopsUserId, false),
@@ -317,7 +315,7 @@ namespace VelreTix.ViewModels
                 else
                 {
                     MitavelOnlinePayments.SaveIntentToPay(
-                        new IntentToPayRequest(_session.transactionReferenceID, SelectedCard.ReferenceId, _popsOrderId, PopsUserId, false),
+                        new IntentToPayRequest(_session.transactionReferenceID, SelectedCard?.ReferenceId, _popsOrderId, PopsUserId, false),
                         async (IntentToPayResponse saveResponse) => {
                             await CompleteOrder(saveResponse, action, retryCount);
                         });
@@ -470,7 +468,8 @@ namespace VelreTix.ViewModels
                                 // The Amount initializer reads AmountRemaining before it is
                                 // overwritten below, so these two statements must stay in this
                                 // order.
-                                CardPayments.Add(new CardPaymentViewModel()
+                                var payments = new ObservableCollection<CardPaymentViewModel>(CardPayments);
+                                payments.Add(new CardPaymentViewModel()
                                 {
                                     BrandName = SelectedCard.Brand.ToString(),
                                     BrandImage = SelectedCard.BrandImage,
@@ -481,8 +480,8 @@ namespace VelreTix.ViewModels
                                 // The collection is rebuilt and reassigned so the CardPayments and
                                 // HasPartialPayments notifications fire. Add on the getter's
                                 // result alone raises neither, and while the backing field is null
-                                // it goes to a new list that is thrown away.
-                                CardPayments = new ObservableCollection<CardPaymentViewModel>(CardPayments);
+                                // it would go to a new list that is thrown away.
+                                CardPayments = payments;
                                 AmountRemaining = response.Model.AmountDue;
                                 OnPropertyChanged("AmountRemaining");
 
