@@ -18,9 +18,9 @@ namespace VelreTix.ViewModels
 
         public ObservableCollection<CartItemViewModel> Items
         {
-            // When no collection has been assigned, each read returns a new empty one, so items
-            // added to it are lost.
-            get => _items ?? new ObservableCollection<CartItemViewModel>();
+            // When no collection has been assigned, an empty one is created on first read
+            // and kept.
+            get => _items ?? (_items = new ObservableCollection<CartItemViewModel>());
             set
             {
                 _items = value;
