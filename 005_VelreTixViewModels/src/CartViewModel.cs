@@ -244,6 +244,7 @@ namespace VelreTix.ViewModels
             catch (Exception ex)
             {
                 LogHost.Log(this).Debug($"Finalization rollback failed because: {ex}");
+                this.SetErrorStateByException(ex);
             }
         }
 
