@@ -178,11 +178,12 @@ namespace VelreTix.ViewModels
             catch (VelreTix.Services.VelreTixStatusException ex)
             {
                 // Only the email-verification status is rethrown to the caller; any other status
-                // exception is swallowed with no error set.
+                // exception becomes an error state.
                 if (ex.Status == DomainModel.VelreTixStatus.ChallengedEmailVerification)
                 {
                     throw new VelreTix.Services.VelreTixStatusException(DomainModel.VelreTixStatus.ChallengedEmailVerification, "Email is not verified");
                 }
+                SetErrorStateByException(ex);
             }
             catch (Exception ex)
             {
