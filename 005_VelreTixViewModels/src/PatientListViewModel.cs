@@ -248,6 +248,10 @@ namespace VelreTix.ViewModels
                 {
                     this.Error = ViewModelError.Forbidden;
                 }
+                else
+                {
+                    this.Error = ViewModelError.ActionFailed;
+                }
             }
             catch (UnauthorizedAccessException ex)
             {
