@@ -302,7 +302,7 @@ namespace VelreTix.ViewModels
             {
                 if (rx?.PatientLastName != null)
                 {
-                    rx.PatientLastName.Value = rx.PatientLastName.Value.ToUpper();
+                    rx.PatientLastName.Value = rx.PatientLastName.Value?.ToUpper();
                 }
             }
         }
