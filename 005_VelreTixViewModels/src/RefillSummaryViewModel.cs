@@ -78,6 +78,8 @@ namespace VelreTix.ViewModels
             {
                 if (pex.Status == VelreTixStatus.AccountNotHoldOROwnerLevel)
                     Error = ViewModelError.PatientsNoHolderOrOwner;
+                else
+                    SetErrorStateByException(pex);
             }
             catch (Exception ex)
             {
