@@ -577,12 +577,15 @@ namespace VelreTix.ViewModels
             {
                 foreach (RxReminder savedReminder in _existingReminders)
                 {
+                    var savedId = savedReminder.Id;
                     if (!newReminder.Id.HasValue)
                     {
                         savedReminder.Id = null;
                     }
 
-                    if (savedReminder.Equals(newReminder))
+                    bool isSame = savedReminder.Equals(newReminder);
+                    savedReminder.Id = savedId;
+                    if (isSame)
                     {
                         // User has not made changes, no need to save and adjust local notifications
                         return false;
