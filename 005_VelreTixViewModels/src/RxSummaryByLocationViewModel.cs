@@ -27,6 +27,8 @@ namespace VelreTix.ViewModels
                 OnPropertyChanged(nameof(Items));
                 OnPropertyChanged(nameof(Count));
                 OnPropertyChanged(nameof(HasEligibleRxs));
+                OnPropertyChanged(nameof(ShowBanner));
+                OnPropertyChanged(nameof(ShowSummary));
             }
         }
 
