@@ -81,9 +81,10 @@ namespace VelreTix.ViewModels
                 var rxNumber = prescriptionNumber.Substring(0, 7);
                 var facilityNumber = prescriptionNumber.Substring(8);
 
-                // When offline it returns with the parent still in Loading state.
+                // When offline it returns with the parent set back to Loaded state.
                 if (!IsConnected())
                 {
+                    _baseViewModel.State = ViewModelState.Loaded;
                     return;
                 }
 
@@ -92,11 +93,12 @@ namespace VelreTix.ViewModels
                 // The 7-character rx part is sent, and the facility part is sent separately.
                 var status = await _rxService?.HidePrescription(new ShowHideRx(rxNumber, facilityNumber, patientNumber));
 
-                // On this status the error is set on this group, and the parent stays in Loading
+                // On this status the error is set on the parent, and the parent leaves Loading
                 // state.
                 if (status == VelreTixStatus.HideNotAllowed)
                 {
-                    Error = ViewModelError.HideNotAllowed;
+                    _baseViewModel.Error = ViewModelError.HideNotAllowed;
+                    _baseViewModel.State = ViewModelState.Loaded;
                     return;
                 }
 
@@ -136,6 +138,8 @@ namespace VelreTix.ViewModels
             catch (Exception ex)
             {
                 SetErrorStateByException(ex, ViewModelError.Unknown);
+                _baseViewModel.Error = Error;
+                _baseViewModel.State = ViewModelState.Loaded;
             }
         }
     }
