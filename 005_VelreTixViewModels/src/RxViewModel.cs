@@ -194,12 +194,14 @@ namespace VelreTix.ViewModels
                     if (response != null && response.ResponseStatus == VelreTixStatus.Fail)
                     {
                         Error = ViewModelError.NoNetwork;
+                        IsRefreshing = false;
                         return;
                     }
                     else if (response == null || (response.ResponseStatus != VelreTixStatus.Success && response.ResponseStatus != VelreTixStatus.PartialSuccess))
                     {
                         if (response != null && response.ResponseStatus == VelreTixStatus.RetryExhausted)
                             throw new ViewModelException(ViewModelError.Unknown, "No patients");
+                        IsRefreshing = false;
                         return;
                     }
                     else
@@ -278,7 +280,7 @@ namespace VelreTix.ViewModels
                 }
 
                 // Runs after both success and caught failures, so the refresh indicator always
-                // stops; the early returns above skip it and leave IsRefreshing set.
+                // stops; the early returns above clear IsRefreshing themselves.
                 IsRefreshing = false;
             }
         }
