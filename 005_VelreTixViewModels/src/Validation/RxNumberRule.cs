@@ -18,9 +18,9 @@ namespace VelreTix.ViewModels.Validation
             }
             else
             {
-                // Not anchored, so any string containing seven digits, a hyphen and four digits
+                // Anchored, so only a string that is exactly seven digits, a hyphen and four digits
                 // matches, e.g. "1234567-1234".
-                var regex = new Regex(@"(\d{7})\-(\d{4})");
+                var regex = new Regex(@"^(\d{7})\-(\d{4})\z");
                 isValid = regex.IsMatch(value);
             }
 
