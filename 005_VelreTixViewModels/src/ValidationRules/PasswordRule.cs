@@ -23,10 +23,10 @@ namespace VelreTix.ViewModels.ValidationRules
         private const string LOWER_CHARS = "a-z";
         private const string NUMBER_CHARS = "0-9";
         /// <summary>
-        /// Placed inside regex character classes, so the hyphen between ) and = makes a range and
-        /// brackets are escaped; edit with that in mind.
+        /// Placed inside regex character classes, so the hyphen and brackets are escaped; edit
+        /// with that in mind.
         /// </summary>
-        private const string SPECIAL_CHARS = @"!@#$%^&*()-=_+\[\]{};:<>?`~";
+        private const string SPECIAL_CHARS = @"!@#$%^&*()\-=_+\[\]{};:<>?`~";
 
         public ViewModelError ValidationMessageKey { get; set; }
 
