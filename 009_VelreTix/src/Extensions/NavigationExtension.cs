@@ -13,8 +13,8 @@ namespace VelreTix.Extensions
         /// </summary>
         public static async Task PushModalAsyncSingle(this INavigation nav, Page page, bool animated = false)
         {
-            // Does nothing when the top page already has this type, which avoids a duplicate push.
-            if (nav.NavigationStack.Count == 0 || nav.NavigationStack.Last().GetType() != page.GetType())
+            // Does nothing when the top modal page already has this type, which avoids a duplicate push.
+            if (nav.ModalStack.Count == 0 || nav.ModalStack.Last().GetType() != page.GetType())
             {
                 await ClearNavigationStack(nav, page);
 
