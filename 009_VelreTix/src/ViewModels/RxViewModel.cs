@@ -382,11 +382,11 @@ namespace VelreTix.ViewModels
 
         private RxSummaryGroupViewModel MapRxGroups(IEnumerable<Patient> patients, IGrouping<PrescriptionStatus?, RxSummaryItemModel> item, IEnumerable<RxSummaryItemModel> rxs, IEnumerable<Pharmacy> pharmacies)
         {
-            // A null status key maps to Invalid for display, but item.Key.Value in the filter
-            // below throws InvalidOperationException when the key is null.
+            // A null status key maps to Invalid for display, and the filter below compares the
+            // nullable key directly, so items with a null status still match their group.
             var status = item.Key ?? PrescriptionStatus.Invalid;
             var items = rxs
-                .Where(rx => rx.Status == item.Key.Value)
+                .Where(rx => rx.Status == item.Key)
                 .Select(rx => MapSummaryModel(rx, status, patients?.FirstOrDefault(p => p.PatientNumber == rx.PatientNumber)))
                 .OrderBy(or => or.StoreNumber);
             var itemsList = new List<RxSummaryViewModel>();
