@@ -16,11 +16,10 @@ namespace VelreTix.ViewModels.ValidationRules
         private const string LOWER_CHARS = @"a-z";
         private const string NUMBER_CHARS = @"0-9";
         /// <summary>
-        /// Placed inside regex brackets. The escaped brackets keep the class open, and "(" up to
-        /// "=" forms a range covering ( ) * + , - . / digits : ; &lt; =, so comma, period and slash
-        /// also count as special.
+        /// Placed inside regex brackets. The escaped brackets keep the class open, and the escaped
+        /// hyphen is a literal character rather than a range.
         /// </summary>
-        private const string SPECIAL_CHARS = @"!@#$%^&*()-=_+\[\]{};:<>?`~";
+        private const string SPECIAL_CHARS = @"!@#$%^&*()\-=_+\[\]{};:<>?`~";
 
         private enum CharacterType
         {
@@ -72,8 +71,7 @@ namespace VelreTix.ViewModels.ValidationRules
         {
             var characterTypes = CreateCharacterTypeDictionary();
 
-            // A digit also matches the special class through that range, so a password of only
-            // digits counts as two kinds and passes, e.g. "12345678".
+            // Each character counts toward the kinds it belongs to, e.g. "12345678" is one kind.
             foreach (char character in password)
             {
                 if (IsUpper(character))
