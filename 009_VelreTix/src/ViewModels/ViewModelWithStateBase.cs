@@ -75,7 +75,7 @@ namespace VelreTix.ViewModels
         protected void TrackEvent(CategoryType categoryType, string action, string label = null, int value = -1)
         {
             // An Unknown category falls back to the name of the last tracked screen view.
-            string category = _analyticsService.LastScreenViewTracked;
+            string category = _analyticsService?.LastScreenViewTracked;
             if (categoryType != CategoryType.Unknown)
                 category = categoryType.ToString();
             _analyticsService?.TrackEvent(category, action, label, value);
