@@ -276,6 +276,7 @@ namespace VelreTix.Views
             payNowCountFrame = new Frame
             {
                 CornerRadius = 15,
+                IsVisible = false,
                 Padding = new Thickness(0),
                 Margin = new Thickness(0),
                 HorizontalOptions = LayoutOptions.FillAndExpand,
