@@ -349,6 +349,7 @@ namespace VelreTix.Views
                 catch (Exception ex)
                 {
                     Log().Debug(ex);
+                    await Navigation.PopAsync();
                 }
             }
 
