@@ -30,7 +30,10 @@ namespace VelreTix.Views
             EventArgs e
             )
         {
-            await this._viewBase?.Navigation.PushAsyncSingle(new LoginView());
+            if (this._viewBase != null)
+            {
+                await this._viewBase.Navigation.PushAsyncSingle(new LoginView());
+            }
         }
     }
 }
