@@ -425,7 +425,7 @@ namespace VelreTix.Views
 	          					//Show account pending activation message
 	          					ShowAccountPendingActivation();
 	          				},
-	          				exception => { },
+	          				exception => Device.BeginInvokeOnMainThread(() => ShowAlert(exception.Message, AppResources.GetString("GEN_ALERT_DEAFAULT_BUTTON"))),
 	          				() => { },
 	          				cancellationTokenSource.Token));
 			}
