@@ -94,7 +94,7 @@ namespace VelreTix.Views
 				// while details are fetched.
 				var googlePlaceDetailsResponse = await _vm.GetDetails(googlePlacesItem.PlaceId);
 				// A null details response here throws, which the catch below logs; the page then
-				// stays open and the state stays Loading.
+				// stays open and the state returns to Loaded.
 				this.SearchCommand?.Execute(googlePlaceDetailsResponse.MapSourcePharmacy());
 
 				await this.Navigation.PopAsync();
@@ -105,6 +105,7 @@ namespace VelreTix.Views
 			catch (Exception ex)
 			{
 				this.Log().Debug($"CallSelectedPharmacy failed|EX:{ex.Message}");
+				_vm.State = ViewModelState.Loaded;
 			}
 		}
 
