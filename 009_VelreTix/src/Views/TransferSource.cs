@@ -23,6 +23,7 @@ namespace VelreTix.Views
         private TransferSourceViewModel _vm;
         private RxTransfer _order;
         private bool _shouldReturnToConfirmation;
+        private Common.Enums.ViewModelState? _stateBeforeAdd;
 
         public ICommand IconCommand => new Xamarin.Forms.Command<RxTransferSourceType>((RxTransferSourceType icon) =>
         {
@@ -237,6 +238,7 @@ namespace VelreTix.Views
         
             // The page is marked Busy before the push so the progress state covers the navigation
             // and the add flow.
+            _stateBeforeAdd = _vm.State;
             _vm.State = Common.Enums.ViewModelState.Busy;
             await Navigation.PushAsyncSingle(rxPage, false);
             await rxPage.AddPrescription(usingText);
@@ -298,6 +300,11 @@ namespace VelreTix.Views
             base.OnAppearing();
             AddClickHandlers();
             CreateViewModelEventSubscriptions();
+            if (_stateBeforeAdd.HasValue)
+            {
+                _vm.State = _stateBeforeAdd.Value;
+                _stateBeforeAdd = null;
+            }
         }
 
         protected override void OnDisappearing()
