@@ -20,8 +20,8 @@ namespace VelreTix.Droid.Data
 
         private SQLiteDbConnection()
         {
-            // Any failure opening the file or creating tables is swallowed, leaving the connection
-            // null for every later caller.
+            // Any failure opening the file or creating tables closes the connection and is passed
+            // on to the caller, so no instance is cached and a later call can try again.
             try
             {
                 _conn = new AkavacheSqlite3Internal.SQLiteConnection(
@@ -36,6 +36,8 @@ namespace VelreTix.Droid.Data
             }
             catch (Exception)
             {
+                _conn?.Dispose();
+                throw;
             }
         }
 
