@@ -137,7 +137,7 @@ namespace VelreTix.Droid.Renderers
             int[] colors = (int[])colorsField.Get(gradientState);
 
             // all colors in gradient color list get blended together
-            if (colors.Length != 0)
+            if (colors != null && colors.Length != 0)
             {
                 // Blending runs left to right, so later colours weigh more. For three colours the
                 // result is 0.25·c0 + 0.25·c1 + 0.5·c2. An empty list returns Color.Default.
