@@ -62,7 +62,7 @@ namespace VelreTix.Droid.Services.Jobs
                         this.Log().Debug("Scheduling notifications");
                         // The caller may pass an "offset" extra to shift the adjusted times; it
                         // defaults to 0 when the extra is absent.
-                        int offset = intent.Extras.GetInt("offset", 0);
+                        int offset = intent.GetIntExtra("offset", 0);
                         foreach (var notification in notifications)
                         {                            
                             this.Log().Debug($"Notif {notification.Id} - {notification.Message}: {notification.StartDateTime.ToString()}");
