@@ -30,8 +30,9 @@ namespace VelreTix.Tests
             var phoneDir = PhoneSession.NewPhoneDir();
             using (var phone = new PhoneSession(phoneDir))
             {
-                // The welcome popup's log in, over the home screen.
-                var wrong = phone.Run("tap Log in", "type Email = ana.lopez@example.com", "type Password = Refill#2025", "tap Log in");
+                // The welcome popup's log in, over the home screen; capitals in the email are accepted,
+                // only the password is wrong.
+                var wrong = phone.Run("tap Log in", "type Email = Ana.Lopez@example.com", "type Password = Refill#2025", "tap Log in");
                 Assert.Contains("Incorrect email or password.", wrong);
 
                 var home = phone.Run("tap OK", "type Password = Refill#2024", "tap Stay logged in", "tap OK", "tap Log in");

@@ -19,6 +19,7 @@ namespace VelreTix.Tests
         {
             Assert.True(new EmailRule().Check("ann.lee@example.com"));
             Assert.False(new EmailRule().Check("ann.lee@"));
+            Assert.True(new EmailRule().Check("Ann.Lee@Example.com"));
             Assert.True(new RegistrationEmailRule().Check("Ann_Lee@Example.org"));
             Assert.False(new RegistrationEmailRule().Check("ann lee@example.org"));
             Assert.True(new PersonNameRule().Check("Mary-Jane O'Neil Jr."));
@@ -35,12 +36,14 @@ namespace VelreTix.Tests
             Assert.False(new PostCodeRule().Check("1234"));
             Assert.True(new RxNumberRule().Check("1234567-0101"));
             Assert.False(new RxNumberRule().Check("123456-0101"));
+            Assert.False(new RxNumberRule().Check("1234567-01012"));
             Assert.True(new PhoneNumberRule().Check("5551234567"));
             Assert.False(new PhoneNumberRule().Check("555-123-4567"));
             Assert.True(new PhonePinRule().Check("123456"));
             Assert.False(new PhonePinRule().Check("012345"));
             Assert.True(new PasswordRule().Check("secret12"));
             Assert.False(new PasswordRule().Check("secretsecret"));
+            Assert.False(new PasswordRule().Check("12345678"));
             Assert.True(new RequiredRule<string>().Check("x"));
             Assert.False(new RequiredRule<string>().Check("  "));
             Assert.True(new StringLengthRule { MinLength = 1, MaxLength = 3 }.Check("abc"));
