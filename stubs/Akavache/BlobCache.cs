@@ -1,4 +1,4 @@
-// Stand-in for Akavache (not served here): the static BlobCache that CacheService (003) uses.
+// Stand-in for Akavache (not served here): the static BlobCache that CacheService (VelreTix.Services) uses.
 using System;
 using System.IO;
 

@@ -1,4 +1,4 @@
-// Stand-in for Akavache (not served here): the object methods CacheService (003) calls on IBlobCache.
+// Stand-in for Akavache (not served here): the object methods CacheService (VelreTix.Services) calls on IBlobCache.
 using System;
 using System.Reactive;
 using System.Reactive.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for Akavache (not served here): the cache interface with the members CacheService (003) calls.
+// Stand-in for Akavache (not served here): the cache interface with the members CacheService (VelreTix.Services) calls.
 using System;
 using System.Reactive;
 

@@ -1,5 +1,5 @@
-// Stand-in for Akavache.Sqlite3 (not served here): the types LinkerPreserve (003, 011), ISQLiteDbConnection (009),
-// SQLiteDbConnection (011) and RxReminderService (003) name. The connection is sqlite-net-pcl's, opened with these flags.
+// Stand-in for Akavache.Sqlite3 (not served here): the types LinkerPreserve (VelreTix.Services, VelreTix.Droid), ISQLiteDbConnection (VelreTix),
+// SQLiteDbConnection (VelreTix.Droid) and RxReminderService (VelreTix.Services) name. The connection is sqlite-net-pcl's, opened with these flags.
 using System;
 
 namespace Akavache.Sqlite3

@@ -1,4 +1,4 @@
-// Stand-in for Fusillade (not served here): the NetCache priorities ServiceAgent (003) builds its HttpClients over.
+// Stand-in for Fusillade (not served here): the NetCache priorities ServiceAgent (VelreTix.Services) builds its HttpClients over.
 using System.Net.Http;
 
 namespace Fusillade

@@ -1,4 +1,4 @@
-// Stand-in for Plugin.Permissions (not served here): the abstractions PermissionService (003) and the view models (005) name.
+// Stand-in for Plugin.Permissions (not served here): the abstractions PermissionService (VelreTix.Services) and the view models (VelreTix.ViewModels) name.
 using System.Collections.Generic;
 using System.Threading.Tasks;
 

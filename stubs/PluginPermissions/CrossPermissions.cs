@@ -1,4 +1,4 @@
-// Stand-in for Plugin.Permissions (not served here): the entry point PermissionService (003) calls.
+// Stand-in for Plugin.Permissions (not served here): the entry point PermissionService (VelreTix.Services) calls.
 using Plugin.Permissions.Abstractions;
 
 namespace Plugin.Permissions

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Auth (not served here): the stored account whose Properties AuthUtil (003) migrates.
+// Stand-in for Xamarin.Auth (not served here): the stored account whose Properties AuthUtil (VelreTix.Services) migrates.
 using System.Collections.Generic;
 
 namespace Xamarin.Auth

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Auth (not served here): the account store AuthUtil (003) reads old logins from.
+// Stand-in for Xamarin.Auth (not served here): the account store AuthUtil (VelreTix.Services) reads old logins from.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Launcher call of WebExtension (009).
+// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Launcher call of WebExtension (VelreTix).
 using System;
 using System.Threading.Tasks;
 

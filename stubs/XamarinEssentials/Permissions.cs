@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the location permission MapViewRenderer (011) asks for.
+// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the location permission MapViewRenderer (VelreTix.Droid) asks for.
 using System.Threading.Tasks;
 
 namespace Xamarin.Essentials

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Android permission result MainActivity (011) passes on.
+// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Android permission result MainActivity (VelreTix.Droid) passes on.
 using Android.Content.PM;
 
 namespace Xamarin.Essentials

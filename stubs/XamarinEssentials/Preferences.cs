@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Preferences calls PropertyStoreService (003) makes.
+// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the Preferences calls PropertyStoreService (VelreTix.Services) makes.
 using System;
 using System.Globalization;
 

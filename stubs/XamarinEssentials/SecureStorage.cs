@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the SecureStorage calls of DeviceKeyStoreService and AuthUtil (003).
+// Stand-in for Xamarin.Essentials (its net10.0 build throws here): the SecureStorage calls of DeviceKeyStoreService and AuthUtil (VelreTix.Services).
 using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
