@@ -2,1097 +2,995 @@ namespace VelreTix.Common.Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
+    // Esta clase fue generada automáticamente por una herramienta como StronglyTypedResourceBuilder
+    // la clase a través de una herramienta como ResGen o Visual Studio.
+    // Para agregar o quitar un miembro, edite el archivo .ResX y, a continuación, vuelva a ejecutar ResGen
+    // con la opción /str o recompile su proyecto de VS.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Build.Tasks.StronglyTypedResourceBuilder", "15.1.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public partial class AppResources_es {
         
-        public static string CURBSIDE_LABEL_DETAILS {
-            get {
-                return ResourceManager.GetString("CURBSIDE_LABEL_DETAILS", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_LABEL_WHAT_NEXT_1 {
-            get {
-                return ResourceManager.GetString("CURBSIDE_LABEL_WHAT_NEXT_1", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_LABEL_WHAT_NEXT_2 {
-            get {
-                return ResourceManager.GetString("CURBSIDE_LABEL_WHAT_NEXT_2", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_LABEL_WHAT_NEXT_3 {
-            get {
-                return ResourceManager.GetString("CURBSIDE_LABEL_WHAT_NEXT_3", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_RADIO_BTN {
-            get {
-                return ResourceManager.GetString("CURBSIDE_RADIO_BTN", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_TIME {
-            get {
-                return ResourceManager.GetString("CURBSIDE_TIME", resourceCulture);
-            }
-        }
-        
-        public static string CURBSIDE_TIME_LABEL {
-            get {
-                return ResourceManager.GetString("CURBSIDE_TIME_LABEL", resourceCulture);
-            }
-        }
-        
-        public static string DEFAULT_CURBSIDE_OPTION {
-            get {
-                return ResourceManager.GetString("DEFAULT_CURBSIDE_OPTION", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_FEE {
-            get {
-                return ResourceManager.GetString("DELIVERY_FEE", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_HELP_POPUP_TEXT {
-            get {
-                return ResourceManager.GetString("DELIVERY_HELP_POPUP_TEXT", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_IN_STORE_LABEL_WHAT_NEXT_1 {
-            get {
-                return ResourceManager.GetString("DELIVERY_IN_STORE_LABEL_WHAT_NEXT_1", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_LABEL_WHAT_NEXT_2 {
-            get {
-                return ResourceManager.GetString("DELIVERY_LABEL_WHAT_NEXT_2", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_LABEL_WHAT_NEXT_3 {
-            get {
-                return ResourceManager.GetString("DELIVERY_LABEL_WHAT_NEXT_3", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_LABEL_WHAT_NEXT_INSTACART_2 {
-            get {
-                return ResourceManager.GetString("DELIVERY_LABEL_WHAT_NEXT_INSTACART_2", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_METHOD_TEXT {
-            get {
-                return ResourceManager.GetString("DELIVERY_METHOD_TEXT", resourceCulture);
-            }
-        }
-        
-        public static string DELIVERY_RADIO_BTN {
-            get {
-                return ResourceManager.GetString("DELIVERY_RADIO_BTN", resourceCulture);
-            }
-        }
-        
-        public static string DOSAGE_REMINDER_TIME {
-            get {
-                return ResourceManager.GetString("DOSAGE_REMINDER_TIME", resourceCulture);
-            }
-        }
-        
-        public static string DRAW_TITLE {
-            get {
-                return ResourceManager.GetString("DRAW_TITLE", resourceCulture);
-            }
-        }
-        
-        public static string DRIV_THRU_LABEL_INFORMATION {
-            get {
-                return ResourceManager.GetString("DRIV_THRU_LABEL_INFORMATION", resourceCulture);
-            }
-        }
+        private static global::System.Resources.ResourceManager resourceMan;
         
-        public static string DRIV_THRU_LABEL_WHAT_NEXT_1 {
-            get {
-                return ResourceManager.GetString("DRIV_THRU_LABEL_WHAT_NEXT_1", resourceCulture);
-            }
-        }
+        private static global::System.Globalization.CultureInfo resourceCulture;
         
-        public static string DRIV_THRU_LABEL_WHAT_NEXT_2 {
-            get {
-                return ResourceManager.GetString("DRIV_THRU_LABEL_WHAT_NEXT_2", resourceCulture);
-            }
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal AppResources_es() {
         }
         
-        public static string ENDING_IN {
+        /// <summary>
+        ///   Returns the cached ResourceManager instance used by this class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                return ResourceManager.GetString("ENDING_IN", resourceCulture);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VelreTix.Common.Resources.AppResources.es", typeof(AppResources_es).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
             }
         }
         
-        public static string ENJOY_APP {
+        /// <summary>
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
             get {
-                return ResourceManager.GetString("ENJOY_APP", resourceCulture);
+                return resourceCulture;
             }
-        }
-        
-        public static string FAQ_TITLE {
-            get {
-                return ResourceManager.GetString("FAQ_TITLE", resourceCulture);
+            set {
+                resourceCulture = value;
             }
         }
         
-        public static string FAQ_URL_PATH {
+        public static string ACC_DELETION_TITLE {
             get {
-                return ResourceManager.GetString("FAQ_URL_PATH", resourceCulture);
+                return ResourceManager.GetString("ACC_DELETION_TITLE", resourceCulture);
             }
         }
         
-        public static string FAVORITE_BTN_TOGGLEED {
+        public static string ACCNT_BTN_COMM_PREFS {
             get {
-                return ResourceManager.GetString("FAVORITE_BTN_TOGGLEED", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_COMM_PREFS", resourceCulture);
             }
         }
         
-        public static string FEATURE_UNAVAILABLE_BODY {
+        public static string ACCNT_BTN_CUSTOMER_CARE_CALL {
             get {
-                return ResourceManager.GetString("FEATURE_UNAVAILABLE_BODY", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_CUSTOMER_CARE_CALL", resourceCulture);
             }
         }
         
-        public static string FEATURE_UNAVAILABLE_TITLE {
+        public static string ACCNT_BTN_CUSTOMER_CARE_EMAIL {
             get {
-                return ResourceManager.GetString("FEATURE_UNAVAILABLE_TITLE", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_CUSTOMER_CARE_EMAIL", resourceCulture);
             }
         }
         
-        public static string FORGOT_PASSWORD_TITLE {
+        public static string ACCNT_BTN_FAQS {
             get {
-                return ResourceManager.GetString("FORGOT_PASSWORD_TITLE", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_FAQS", resourceCulture);
             }
         }
         
-        public static string FSA {
+        public static string ACCNT_BTN_LINKED_PROFILES {
             get {
-                return ResourceManager.GetString("FSA", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_LINKED_PROFILES", resourceCulture);
             }
         }
         
-        public static string FULFILLMENT_LOCATION_LABEL_DETAILS {
+        public static string ACCNT_BTN_LOG_OUT {
             get {
-                return ResourceManager.GetString("FULFILLMENT_LOCATION_LABEL_DETAILS", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_LOG_OUT", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_ADD {
+        public static string ACCNT_BTN_MOBILE_PHONE {
             get {
-                return ResourceManager.GetString("GEN_BTN_ADD", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_MOBILE_PHONE", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_BACK {
+        public static string ACCNT_BTN_ORDERS {
             get {
-                return ResourceManager.GetString("GEN_BTN_BACK", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_ORDERS", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CANCEL {
+        public static string ACCNT_BTN_PAYMENT_OPTIONS {
             get {
-                return ResourceManager.GetString("GEN_BTN_CANCEL", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_PAYMENT_OPTIONS", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CHECKOUT {
+        public static string ACCNT_BTN_PURCHASE_HISTORY {
             get {
-                return ResourceManager.GetString("GEN_BTN_CHECKOUT", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_PURCHASE_HISTORY", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CONFIRM {
+        public static string ACCNT_BTN_RX_REMINDERS {
             get {
-                return ResourceManager.GetString("GEN_BTN_CONFIRM", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_RX_REMINDERS", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CONFIRM_AND_SEND {
+        public static string ACCNT_BTN_RX_STATEMENT {
             get {
-                return ResourceManager.GetString("GEN_BTN_CONFIRM_AND_SEND", resourceCulture);
+                return ResourceManager.GetString("ACCNT_BTN_RX_STATEMENT", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CONTINUE {
+        public static string ACCNT_LOGIN_TITLE {
             get {
-                return ResourceManager.GetString("GEN_BTN_CONTINUE", resourceCulture);
+                return ResourceManager.GetString("ACCNT_LOGIN_TITLE", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_CONTINUE_CAPS {
+        public static string ACCNT_RELAY_SERVICE {
             get {
-                return ResourceManager.GetString("GEN_BTN_CONTINUE_CAPS", resourceCulture);
+                return ResourceManager.GetString("ACCNT_RELAY_SERVICE", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_DISMISS {
+        public static string ACCNT_TEXT_CUSTOMER_CARE_HELP {
             get {
-                return ResourceManager.GetString("GEN_BTN_DISMISS", resourceCulture);
+                return ResourceManager.GetString("ACCNT_TEXT_CUSTOMER_CARE_HELP", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_DONE {
+        public static string ACCNT_TITLE {
             get {
-                return ResourceManager.GetString("GEN_BTN_DONE", resourceCulture);
+                return ResourceManager.GetString("ACCNT_TITLE", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_EDIT {
+        public static string ACKNOWLEDGE_AND_SIGN_INFO {
             get {
-                return ResourceManager.GetString("GEN_BTN_EDIT", resourceCulture);
+                return ResourceManager.GetString("ACKNOWLEDGE_AND_SIGN_INFO", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_GOT_IT {
+        public static string ACKNOWLEDGE_AND_SIGN_TITLE {
             get {
-                return ResourceManager.GetString("GEN_BTN_GOT_IT", resourceCulture);
+                return ResourceManager.GetString("ACKNOWLEDGE_AND_SIGN_TITLE", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_NO {
+        public static string ADD_PHARMACY {
             get {
-                return ResourceManager.GetString("GEN_BTN_NO", resourceCulture);
+                return ResourceManager.GetString("ADD_PHARMACY", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_OK {
+        public static string ADD_PHARMACY_LOCATION {
             get {
-                return ResourceManager.GetString("GEN_BTN_OK", resourceCulture);
+                return ResourceManager.GetString("ADD_PHARMACY_LOCATION", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_REMOVE {
+        public static string ADDPAT_TEXT_BARCODE_ERROR {
             get {
-                return ResourceManager.GetString("GEN_BTN_REMOVE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_BARCODE_ERROR", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SAVE {
+        public static string ADDPAT_TEXT_BARCODE_INVALID {
             get {
-                return ResourceManager.GetString("GEN_BTN_SAVE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_BARCODE_INVALID", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SEARCH {
+        public static string ADDPAT_TEXT_CUST_HAS_SELF {
             get {
-                return ResourceManager.GetString("GEN_BTN_SEARCH", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_CUST_HAS_SELF", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SEND {
+        public static string ADDPAT_TEXT_ERROR {
             get {
-                return ResourceManager.GetString("GEN_BTN_SEND", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_ERROR", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SHOW_LESS {
+        public static string ADDPAT_TEXT_ERROR_IS_PET_CHILD {
             get {
-                return ResourceManager.GetString("GEN_BTN_SHOW_LESS", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_ERROR_IS_PET_CHILD", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SHOW_MORE {
+        public static string ADDPAT_TEXT_ERROR_IS_PET_SELF {
             get {
-                return ResourceManager.GetString("GEN_BTN_SHOW_MORE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_ERROR_IS_PET_SELF", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SKIP_FOR_NOW {
+        public static string ADDPAT_TEXT_ERROR_NOT_PET {
             get {
-                return ResourceManager.GetString("GEN_BTN_SKIP_FOR_NOW", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_ERROR_NOT_PET", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_SUBMIT {
+        public static string ADDPAT_TEXT_INACTIVE_PATIENT {
             get {
-                return ResourceManager.GetString("GEN_BTN_SUBMIT", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_INACTIVE_PATIENT", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_UPDATE {
+        public static string ADDPAT_TEXT_INVALID_AT_MAX_ALLOWED {
             get {
-                return ResourceManager.GetString("GEN_BTN_UPDATE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_INVALID_AT_MAX_ALLOWED", resourceCulture);
             }
         }
         
-        public static string GEN_BTN_YES {
+        public static string ADDPAT_TEXT_INVALID_PATIENT_IS_ADULT {
             get {
-                return ResourceManager.GetString("GEN_BTN_YES", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_INVALID_PATIENT_IS_ADULT", resourceCulture);
             }
         }
         
-        public static string GEN_CTA_ERROR {
+        public static string ADDPAT_TEXT_INVALID_PATIENT_IS_CHILD {
             get {
-                return ResourceManager.GetString("GEN_CTA_ERROR", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_INVALID_PATIENT_IS_CHILD", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_BACK {
+        public static string ADDPAT_TEXT_NO_PHONE_WARNING {
             get {
-                return ResourceManager.GetString("GEN_LABEL_BACK", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_NO_PHONE_WARNING", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_BIRTHDATE {
+        public static string ADDPAT_TEXT_PATIENT_ALREADY_ADDED {
             get {
-                return ResourceManager.GetString("GEN_LABEL_BIRTHDATE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TEXT_PATIENT_ALREADY_ADDED", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_DOB {
+        public static string ADDPAT_TITLE_NO_PHONE_WARNING {
             get {
-                return ResourceManager.GetString("GEN_LABEL_DOB", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_TITLE_NO_PHONE_WARNING", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_EMAIL {
+        public static string ADDPAT_VAL_FIRST_NAME_INVALID_LENGTH {
             get {
-                return ResourceManager.GetString("GEN_LABEL_EMAIL", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_VAL_FIRST_NAME_INVALID_LENGTH", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_END_DATE {
+        public static string ADDPAT_VAL_LAST_NAME_INVALID_LENGTH {
             get {
-                return ResourceManager.GetString("GEN_LABEL_END_DATE", resourceCulture);
+                return ResourceManager.GetString("ADDPAT_VAL_LAST_NAME_INVALID_LENGTH", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_ENTER_NAME {
+        public static string AID_PAT_POPUP_HIPAA_BTN_CLOSE {
             get {
-                return ResourceManager.GetString("GEN_LABEL_ENTER_NAME", resourceCulture);
+                return ResourceManager.GetString("AID_PAT_POPUP_HIPAA_BTN_CLOSE", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_ENTER_NAME_SIGNATURE_ACCESSBILITY {
+        public static string AID_SGN_BTN_CLR_SNG {
             get {
-                return ResourceManager.GetString("GEN_LABEL_ENTER_NAME_SIGNATURE_ACCESSBILITY", resourceCulture);
+                return ResourceManager.GetString("AID_SGN_BTN_CLR_SNG", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_FIRST_NAME {
+        public static string AP_HELP_BTN_X_CLOSE {
             get {
-                return ResourceManager.GetString("GEN_LABEL_FIRST_NAME", resourceCulture);
+                return ResourceManager.GetString("AP_HELP_BTN_X_CLOSE", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_HOME_ZIP {
+        public static string AP_HELP_HOME_BTN_FAQS {
             get {
-                return ResourceManager.GetString("GEN_LABEL_HOME_ZIP", resourceCulture);
+                return ResourceManager.GetString("AP_HELP_HOME_BTN_FAQS", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_LAST_NAME {
+        public static string AP_HELP_HOME_BTN_RX_STMNTS {
             get {
-                return ResourceManager.GetString("GEN_LABEL_LAST_NAME", resourceCulture);
+                return ResourceManager.GetString("AP_HELP_HOME_BTN_RX_STMNTS", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_PASSWORD {
+        public static string AP_HELP_HOME_LBL_APPVER {
             get {
-                return ResourceManager.GetString("GEN_LABEL_PASSWORD", resourceCulture);
+                return ResourceManager.GetString("AP_HELP_HOME_LBL_APPVER", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_PHONE {
+        public static string AP_HELP_HOMELBL_APPVER {
             get {
-                return ResourceManager.GetString("GEN_LABEL_PHONE", resourceCulture);
+                return ResourceManager.GetString("AP_HELP_HOMELBL_APPVER", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_PRESCRIPTION {
+        public static string AP_HLP_ACCT_SU_BTN_RESET {
             get {
-                return ResourceManager.GetString("GEN_LABEL_PRESCRIPTION", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_SU_BTN_RESET", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_START_DATE {
+        public static string AP_HLP_ACCT_SU_BTN_SKIP {
             get {
-                return ResourceManager.GetString("GEN_LABEL_START_DATE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_SU_BTN_SKIP", resourceCulture);
             }
         }
         
-        public static string GEN_LABEL_US_ZIP {
+        public static string AP_HLP_ACCT_SU_ENTRY_RX {
             get {
-                return ResourceManager.GetString("GEN_LABEL_US_ZIP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_SU_ENTRY_RX", resourceCulture);
             }
         }
         
-        public static string GEN_PLACEHOLDER_REQUIRED {
+        public static string AP_HLP_ACCT_VC_BTN_WRONG_NUMBER {
             get {
-                return ResourceManager.GetString("GEN_PLACEHOLDER_REQUIRED", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_VC_BTN_WRONG_NUMBER", resourceCulture);
             }
         }
         
-        public static string GEN_RX {
+        public static string AP_HLP_ACCT_VC_CHK_OPTION {
             get {
-                return ResourceManager.GetString("GEN_RX", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_VC_CHK_OPTION", resourceCulture);
             }
         }
         
-        public static string GEN_RX_WITH_HASH {
+        public static string AP_HLP_ACCT_VC_ENTRY_CODE {
             get {
-                return ResourceManager.GetString("GEN_RX_WITH_HASH", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_ACCT_VC_ENTRY_CODE", resourceCulture);
             }
         }
         
-        public static string GEN_SELECT {
+        public static string AP_HLP_BTN_SCAN {
             get {
-                return ResourceManager.GetString("GEN_SELECT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_BTN_SCAN", resourceCulture);
             }
         }
         
-        public static string GEN_SELECT_ALL {
+        public static string AP_HLP_BTN_X_CLOSE {
             get {
-                return ResourceManager.GetString("GEN_SELECT_ALL", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_BTN_X_CLOSE", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ALERT_CANCEL {
+        public static string AP_HLP_CART_CHK_MED {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ALERT_CANCEL", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_CART_CHK_MED", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ALERT_ERROR {
+        public static string AP_HLP_CHKOUT_BTN_ADD_CARD {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ALERT_ERROR", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_CHKOUT_BTN_ADD_CARD", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_AND {
+        public static string AP_HLP_DONE_BTN_OK {
             get {
-                return ResourceManager.GetString("GEN_TEXT_AND", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_DONE_BTN_OK", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_MAINTENANCE {
+        public static string AP_HLP_GEN_BTN_CONT {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_MAINTENANCE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_GEN_BTN_CONT", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_NO_CONN {
+        public static string AP_HLP_HOME_BTN_SU {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_NO_CONN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_BTN_SU", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_UNAUTHORIZED {
+        public static string AP_HLP_HOME_EZACCT {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_UNAUTHORIZED", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_EZACCT", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_UNAVAILABLE {
+        public static string AP_HLP_HOME_EZACCT_NOT_YET {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_UNAVAILABLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_EZACCT_NOT_YET", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_UNHANDLED {
+        public static string AP_HLP_HOME_WEL {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_UNHANDLED", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_WEL", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_ERR_UNKNOWN {
+        public static string AP_HLP_HOME_WEL_BTN_ACCT {
             get {
-                return ResourceManager.GetString("GEN_TEXT_ERR_UNKNOWN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_WEL_BTN_ACCT", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_FRIDAY {
+        public static string AP_HLP_HOME_WEL_BTN_MORE {
             get {
-                return ResourceManager.GetString("GEN_TEXT_FRIDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOME_WEL_BTN_MORE", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_MONDAY {
+        public static string AP_HLP_HOMEBTN_FP {
             get {
-                return ResourceManager.GetString("GEN_TEXT_MONDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_FP", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_SATURDAY {
+        public static string AP_HLP_HOMEBTN_LOGIN {
             get {
-                return ResourceManager.GetString("GEN_TEXT_SATURDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_LOGIN", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_SUCCESS {
+        public static string AP_HLP_HOMEBTN_PAT {
             get {
-                return ResourceManager.GetString("GEN_TEXT_SUCCESS", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_PAT", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_SUNDAY {
+        public static string AP_HLP_HOMEBTN_PAY {
             get {
-                return ResourceManager.GetString("GEN_TEXT_SUNDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_PAY", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_THK_YOU_FOR_PAT {
+        public static string AP_HLP_HOMEBTN_QR {
             get {
-                return ResourceManager.GetString("GEN_TEXT_THK_YOU_FOR_PAT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_QR", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_THURSDAY {
+        public static string AP_HLP_HOMEBTN_REM {
             get {
-                return ResourceManager.GetString("GEN_TEXT_THURSDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_REM", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_TUESDAY {
+        public static string AP_HLP_HOMEBTN_RX_STMNTS {
             get {
-                return ResourceManager.GetString("GEN_TEXT_TUESDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_RX_STMNTS", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_UPDATE_AVAILABLE {
+        public static string AP_HLP_HOMEBTN_XFER {
             get {
-                return ResourceManager.GetString("GEN_TEXT_UPDATE_AVAILABLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMEBTN_XFER", resourceCulture);
             }
         }
         
-        public static string GEN_TEXT_WEDNESDAY {
+        public static string AP_HLP_HOMELBL_APPVER {
             get {
-                return ResourceManager.GetString("GEN_TEXT_WEDNESDAY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMELBL_APPVER", resourceCulture);
             }
         }
         
-        public static string GEN_TITLE_ALERT_ERROR {
+        public static string AP_HLP_HOMENAV_RX_DOT {
             get {
-                return ResourceManager.GetString("GEN_TITLE_ALERT_ERROR", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMENAV_RX_DOT", resourceCulture);
             }
         }
         
-        public static string GEN_TITLE_UPDATE_AVAILABLE {
+        public static string AP_HLP_HOMETIP_BTN_QR {
             get {
-                return ResourceManager.GetString("GEN_TITLE_UPDATE_AVAILABLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMETIP_BTN_QR", resourceCulture);
             }
         }
         
-        public static string GEN_UNCHECK_ALL {
+        public static string AP_HLP_HOMETIP_BTN_XFER {
             get {
-                return ResourceManager.GetString("GEN_UNCHECK_ALL", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_HOMETIP_BTN_XFER", resourceCulture);
             }
         }
         
-        public static string HIPAA_STATEMENT_TITLE {
+        public static string AP_HLP_MENU_LABEL_HOME {
             get {
-                return ResourceManager.GetString("HIPAA_STATEMENT_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_MENU_LABEL_HOME", resourceCulture);
             }
         }
         
-        public static string HIPAA_TERMS {
+        public static string AP_HLP_MENU_LABEL_PATS {
             get {
-                return ResourceManager.GetString("HIPAA_TERMS", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_MENU_LABEL_PATS", resourceCulture);
             }
         }
         
-        public static string HIPAA_TERMS_LENGTH {
+        public static string AP_HLP_MENU_LABEL_RX {
             get {
-                return ResourceManager.GetString("HIPAA_TERMS_LENGTH", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_MENU_LABEL_RX", resourceCulture);
             }
         }
         
-        public static string HIPAA_TERMS_OFFSET {
+        public static string AP_HLP_MENU_LABEL_RX_ACTIVE {
             get {
-                return ResourceManager.GetString("HIPAA_TERMS_OFFSET", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_MENU_LABEL_RX_ACTIVE", resourceCulture);
             }
         }
         
-        public static string HIPAA_TITLE {
+        public static string AP_HLP_MENU_LABEL_SETTINGS {
             get {
-                return ResourceManager.GetString("HIPAA_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_MENU_LABEL_SETTINGS", resourceCulture);
             }
         }
         
-        public static string HIPPA_AGREE_LBL {
+        public static string AP_HLP_PMT_PREPAID_IMG_ALT {
             get {
-                return ResourceManager.GetString("HIPPA_AGREE_LBL", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PMT_PREPAID_IMG_ALT", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_ADD_PATIENT {
+        public static string AP_HLP_PRFS_RDY_CHK_EMAIL {
             get {
-                return ResourceManager.GetString("HOME_BTN_ADD_PATIENT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RDY_CHK_EMAIL", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_CART {
+        public static string AP_HLP_PRFS_RDY_CHK_PUSH {
             get {
-                return ResourceManager.GetString("HOME_BTN_CART", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RDY_CHK_PUSH", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_CREATE_REMINDER {
+        public static string AP_HLP_PRFS_RDY_CHK_TXT {
             get {
-                return ResourceManager.GetString("HOME_BTN_CREATE_REMINDER", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RDY_CHK_TXT", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_FAQ {
+        public static string AP_HLP_PRFS_RFL_CHK_EMAIL {
             get {
-                return ResourceManager.GetString("HOME_BTN_FAQ", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RFL_CHK_EMAIL", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_FIND_PHARMACY {
+        public static string AP_HLP_PRFS_RFL_CHK_PUSH {
             get {
-                return ResourceManager.GetString("HOME_BTN_FIND_PHARMACY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RFL_CHK_PUSH", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_LOG_IN {
+        public static string AP_HLP_PRFS_RFL_CHK_TXT {
             get {
-                return ResourceManager.GetString("HOME_BTN_LOG_IN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_PRFS_RFL_CHK_TXT", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_STATEMENT {
+        public static string AP_HLP_QR_ADD_RX {
             get {
-                return ResourceManager.GetString("HOME_BTN_STATEMENT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_ADD_RX", resourceCulture);
             }
         }
         
-        public static string HOME_BTN_TRANSFER {
+        public static string AP_HLP_QR_BTN_CONTINUE {
             get {
-                return ResourceManager.GetString("HOME_BTN_TRANSFER", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_BTN_CONTINUE", resourceCulture);
             }
         }
         
-        public static string HOME_TEXT_DESCRIPTION {
+        public static string AP_HLP_QR_BTN_SCAN {
             get {
-                return ResourceManager.GetString("HOME_TEXT_DESCRIPTION", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_BTN_SCAN", resourceCulture);
             }
         }
         
-        public static string HOME_TEXT_LOG_IN {
+        public static string AP_HLP_QR_CONF_BTN_SUBMIT {
             get {
-                return ResourceManager.GetString("HOME_TEXT_LOG_IN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_CONF_BTN_SUBMIT", resourceCulture);
             }
         }
         
-        public static string HOME_TEXT_MKTG {
+        public static string AP_HLP_QR_LNAME {
             get {
-                return ResourceManager.GetString("HOME_TEXT_MKTG", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_LNAME", resourceCulture);
             }
         }
         
-        public static string HOME_TEXT_MKTG_FLU {
+        public static string AP_HLP_QR_PU_BTN_CONTINUE {
             get {
-                return ResourceManager.GetString("HOME_TEXT_MKTG_FLU", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_PU_BTN_CONTINUE", resourceCulture);
             }
         }
         
-        public static string HOME_TEXT_SIGN_UP {
+        public static string AP_HLP_QR_SCAN {
             get {
-                return ResourceManager.GetString("HOME_TEXT_SIGN_UP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_QR_SCAN", resourceCulture);
             }
         }
         
-        public static string HOME_TITLE {
+        public static string AP_HLP_REM_ADD_ENTRY_RX {
             get {
-                return ResourceManager.GetString("HOME_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_REM_ADD_ENTRY_RX", resourceCulture);
             }
         }
         
-        public static string HOME_TITLE_MKTG {
+        public static string AP_HLP_REM_ADD_ENTRY_RX_INV {
             get {
-                return ResourceManager.GetString("HOME_TITLE_MKTG", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_REM_ADD_ENTRY_RX_INV", resourceCulture);
             }
         }
         
-        public static string HOME_TITLE_MKTG_FLU {
+        public static string AP_HLP_REMINDER_ADD_RX {
             get {
-                return ResourceManager.GetString("HOME_TITLE_MKTG_FLU", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_REMINDER_ADD_RX", resourceCulture);
             }
         }
         
-        public static string IN_STORE_LABEL_DETAILS {
+        public static string AP_HLP_RX_BTN_DTL {
             get {
-                return ResourceManager.GetString("IN_STORE_LABEL_DETAILS", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_DTL", resourceCulture);
             }
         }
         
-        public static string IN_STORE_LABEL_WHAT_NEXT_2 {
+        public static string AP_HLP_RX_BTN_IN_PRG {
             get {
-                return ResourceManager.GetString("IN_STORE_LABEL_WHAT_NEXT_2", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_IN_PRG", resourceCulture);
             }
         }
         
-        public static string IN_STORE_RADIO_BTN {
+        public static string AP_HLP_RX_BTN_LOC {
             get {
-                return ResourceManager.GetString("IN_STORE_RADIO_BTN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_LOC", resourceCulture);
             }
         }
         
-        public static string INFO_ICON_ACCESSBILITY {
+        public static string AP_HLP_RX_BTN_READY {
             get {
-                return ResourceManager.GetString("INFO_ICON_ACCESSBILITY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_READY", resourceCulture);
             }
         }
         
-        public static string INSTORE_LABEL_PICKUP {
+        public static string AP_HLP_RX_BTN_READY_FOR__REFILL {
             get {
-                return ResourceManager.GetString("INSTORE_LABEL_PICKUP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_READY_FOR _REFILL", resourceCulture);
             }
         }
         
-        public static string IPM_INFORMATION_CURBSIDE_POPUP {
+        public static string AP_HLP_RX_BTN_RECENT {
             get {
-                return ResourceManager.GetString("IPM_INFORMATION_CURBSIDE_POPUP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_RECENT", resourceCulture);
             }
         }
         
-        public static string IPM_INFORMATION_DELIVERY_POPUP {
+        public static string AP_HLP_RX_BTN_TGL_LIST {
             get {
-                return ResourceManager.GetString("IPM_INFORMATION_DELIVERY_POPUP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_BTN_TGL_LIST", resourceCulture);
             }
         }
         
-        public static string IPM_LABEL_INFORMATION_CURBSIDE {
+        public static string AP_HLP_RX_DTL_BTN_ARCHIVE {
             get {
-                return ResourceManager.GetString("IPM_LABEL_INFORMATION_CURBSIDE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_DTL_BTN_ARCHIVE", resourceCulture);
             }
         }
         
-        public static string IPM_LABEL_INFORMATION_CURBSIDE_RX {
+        public static string AP_HLP_RX_DTL_TIP_ARCHIVE_OK {
             get {
-                return ResourceManager.GetString("IPM_LABEL_INFORMATION_CURBSIDE_RX", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_DTL_TIP_ARCHIVE_OK", resourceCulture);
             }
         }
         
-        public static string IPM_LABEL_INFORMATION_DELIVERY {
+        public static string AP_HLP_RX_DTL_TIP_REM_BTN_OK {
             get {
-                return ResourceManager.GetString("IPM_LABEL_INFORMATION_DELIVERY", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_DTL_TIP_REM_BTN_OK", resourceCulture);
             }
         }
         
-        public static string IPM_LABEL_INFORMATION_DELIVERY_RX {
+        public static string AP_HLP_RX_IMG_ALT_CAT_IN_PRG {
             get {
-                return ResourceManager.GetString("IPM_LABEL_INFORMATION_DELIVERY_RX", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_IMG_ALT_CAT_IN_PRG", resourceCulture);
             }
         }
         
-        public static string IPM_LABEL_NOT_AVAILABLE_LABEL {
+        public static string AP_HLP_RX_IMG_ALT_CAT_READY {
             get {
-                return ResourceManager.GetString("IPM_LABEL_NOT_AVAILABLE_LABEL", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_IMG_ALT_CAT_READY", resourceCulture);
             }
         }
         
-        public static string LOCATION_ERR_PERM {
+        public static string AP_HLP_RX_IMG_ALT_PAID {
             get {
-                return ResourceManager.GetString("LOCATION_ERR_PERM", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_IMG_ALT_PAID", resourceCulture);
             }
         }
         
-        public static string LOGIN_BTN_LOG_IN {
+        public static string AP_HLP_RX_LBL {
             get {
-                return ResourceManager.GetString("LOGIN_BTN_LOG_IN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_LBL", resourceCulture);
             }
         }
         
-        public static string LOGIN_BTN_REGISTRATION_PAGE {
+        public static string AP_HLP_RX_PATS_FILTER {
             get {
-                return ResourceManager.GetString("LOGIN_BTN_REGISTRATION_PAGE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_PATS_FILTER", resourceCulture);
             }
         }
         
-        public static string LOGIN_ERR_INCORRECT_LOGIN {
+        public static string AP_HLP_RX_REFILL_BTN {
             get {
-                return ResourceManager.GetString("LOGIN_ERR_INCORRECT_LOGIN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_REFILL_BTN", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_DROID_BIO_ENABLE {
+        public static string AP_HLP_RX_TIP_MANAGE_BTN_GOT_IT {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_DROID_BIO_ENABLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_RX_TIP_MANAGE_BTN_GOT_IT", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_IOS_BIO_ENABLE {
+        public static string AP_HLP_SCRN_TIP {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_IOS_BIO_ENABLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_SCRN_TIP", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_IOS_BIO_ENABLE_FACE_ID {
+        public static string AP_HLP_STGS_BTN_PREFS {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_IOS_BIO_ENABLE_FACE_ID", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_STGS_BTN_PREFS", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_NEW_USER_QUESTION {
+        public static string AP_HLP_STMNT_BTN_SEL_PAT_INV {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_NEW_USER_QUESTION", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_STMNT_BTN_SEL_PAT_INV", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_PASSWORD_HELP {
+        public static string AP_HLP_SU {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_PASSWORD_HELP", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_SU", resourceCulture);
             }
         }
         
-        public static string LOGIN_LABEL_STAY_LOGGED_IN {
+        public static string AP_HLP_XFER_ADD_BTN_SAVE {
             get {
-                return ResourceManager.GetString("LOGIN_LABEL_STAY_LOGGED_IN", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_ADD_BTN_SAVE", resourceCulture);
             }
         }
         
-        public static string LOGIN_STAY_LOGGED_IN_WARNING_TEXT {
+        public static string AP_HLP_XFER_ADD_ENTRY_MED {
             get {
-                return ResourceManager.GetString("LOGIN_STAY_LOGGED_IN_WARNING_TEXT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_ADD_ENTRY_MED", resourceCulture);
             }
         }
         
-        public static string LOGIN_STAY_LOGGED_IN_WARNING_TITLE {
+        public static string AP_HLP_XFER_FRM_BTN_CONT {
             get {
-                return ResourceManager.GetString("LOGIN_STAY_LOGGED_IN_WARNING_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_FRM_BTN_CONT", resourceCulture);
             }
         }
         
-        public static string LOGIN_TEXT_TERMS_AGREE {
+        public static string AP_HLP_XFER_FRM_BTN_ELSE {
             get {
-                return ResourceManager.GetString("LOGIN_TEXT_TERMS_AGREE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_FRM_BTN_ELSE", resourceCulture);
             }
         }
         
-        public static string LOGIN_TITLE {
+        public static string AP_HLP_XFER_FRM_BTN_PBX {
             get {
-                return ResourceManager.GetString("LOGIN_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_FRM_BTN_PBX", resourceCulture);
             }
         }
         
-        public static string LOGIN_TITLE_PART_TWO {
+        public static string AP_HLP_XFER_FRM_ENTRY_SEARCH {
             get {
-                return ResourceManager.GetString("LOGIN_TITLE_PART_TWO", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_FRM_ENTRY_SEARCH", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_EMAIL_INVALID {
+        public static string AP_HLP_XFER_SUM_BTN_ADD {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_EMAIL_INVALID", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_SUM_BTN_ADD", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_EMAIL_REQUIRED {
+        public static string AP_HLP_XFER_SUM_BTN_REMOVE {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_EMAIL_REQUIRED", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_SUM_BTN_REMOVE", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_EMAIL_REQUIRED_SHORT {
+        public static string AP_HLP_XFER_SUM_ITM {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_EMAIL_REQUIRED_SHORT", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_SUM_ITM", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_PASSWORD_INVALID {
+        public static string AP_HLP_XFER_TO_BTN_CHG_LOC {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_PASSWORD_INVALID", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_TO_BTN_CHG_LOC", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_PASSWORD_REQUIRED {
+        public static string AP_HLP_XFER_TO_ENTRY_SEARCH {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_PASSWORD_REQUIRED", resourceCulture);
+                return ResourceManager.GetString("AP_HLP_XFER_TO_ENTRY_SEARCH", resourceCulture);
             }
         }
         
-        public static string LOGIN_VAL_PASSWORD_REQUIRED_SHORT {
+        public static string AP_NAME_ACCT_ENTRY_PWD {
             get {
-                return ResourceManager.GetString("LOGIN_VAL_PASSWORD_REQUIRED_SHORT", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_ENTRY_PWD", resourceCulture);
             }
         }
         
-        public static string MAINT_TITLE {
+        public static string AP_NAME_ACCT_SU_BTN_CLEAR {
             get {
-                return ResourceManager.GetString("MAINT_TITLE", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_CLEAR", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_ADD_PATIENT {
+        public static string AP_NAME_ACCT_SU_BTN_LOGIN {
             get {
-                return ResourceManager.GetString("MENU_LABEL_ADD_PATIENT", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_LOGIN", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_FIND_PHARMACY {
+        public static string AP_NAME_ACCT_SU_BTN_OK {
             get {
-                return ResourceManager.GetString("MENU_LABEL_FIND_PHARMACY", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_OK", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_HELP {
+        public static string AP_NAME_ACCT_SU_BTN_PWD_HELP {
             get {
-                return ResourceManager.GetString("MENU_LABEL_HELP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_PWD_HELP", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_HOME {
+        public static string AP_NAME_ACCT_SU_BTN_RX {
             get {
-                return ResourceManager.GetString("MENU_LABEL_HOME", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_RX", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_PATIENT_STATEMENT {
+        public static string AP_NAME_ACCT_SU_BTN_RX_LBL {
             get {
-                return ResourceManager.GetString("MENU_LABEL_PATIENT_STATEMENT", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_RX_LBL", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_PATIENTS {
+        public static string AP_NAME_ACCT_SU_BTN_SCAN {
             get {
-                return ResourceManager.GetString("MENU_LABEL_PATIENTS", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_SCAN", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_REFILL {
+        public static string AP_NAME_ACCT_SU_BTN_SKIP {
             get {
-                return ResourceManager.GetString("MENU_LABEL_REFILL", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_BTN_SKIP", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_REMINDERS {
+        public static string AP_NAME_ACCT_SU_ENTRY_EMAIL {
             get {
-                return ResourceManager.GetString("MENU_LABEL_REMINDERS", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_EMAIL", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_RX {
+        public static string AP_NAME_ACCT_SU_ENTRY_FNAME {
             get {
-                return ResourceManager.GetString("MENU_LABEL_RX", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_FNAME", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_SETTINGS {
+        public static string AP_NAME_ACCT_SU_ENTRY_LNAME {
             get {
-                return ResourceManager.GetString("MENU_LABEL_SETTINGS", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_LNAME", resourceCulture);
             }
         }
         
-        public static string MENU_LABEL_TRANSFER {
+        public static string AP_NAME_ACCT_SU_ENTRY_PWD {
             get {
-                return ResourceManager.GetString("MENU_LABEL_TRANSFER", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_PWD", resourceCulture);
             }
         }
         
-        public static string NO_RESULTS_FOUND {
+        public static string AP_NAME_ACCT_SU_ENTRY_PWD_CONF {
             get {
-                return ResourceManager.GetString("NO_RESULTS_FOUND", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_PWD_CONF", resourceCulture);
             }
         }
         
-        public static string NO_THANKS {
+        public static string AP_NAME_ACCT_SU_ENTRY_RX {
             get {
-                return ResourceManager.GetString("NO_THANKS", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_RX", resourceCulture);
             }
         }
         
-        public static string NOT_CHECKED_BTN {
+        public static string AP_NAME_ACCT_SU_ENTRY_ZIP {
             get {
-                return ResourceManager.GetString("NOT_CHECKED_BTN", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_ENTRY_ZIP", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_BTN_HELP_SKIP {
+        public static string AP_NAME_ACCT_SU_TGL_CERTIFY {
             get {
-                return ResourceManager.GetString("ONBOARDING_BTN_HELP_SKIP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_SU_TGL_CERTIFY", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_BTN_SETUP_CREATE {
+        public static string AP_NAME_ACCT_VC_BTN_RESEND {
             get {
-                return ResourceManager.GetString("ONBOARDING_BTN_SETUP_CREATE", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_VC_BTN_RESEND", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_BTN_SETUP_SKIP {
+        public static string AP_NAME_ACCT_VC_BTN_WRONG_NUMBER {
             get {
-                return ResourceManager.GetString("ONBOARDING_BTN_SETUP_SKIP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_VC_BTN_WRONG_NUMBER", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_BTN_WELCOME_CREATE {
+        public static string AP_NAME_ACCT_VC_CHK_OPTION {
             get {
-                return ResourceManager.GetString("ONBOARDING_BTN_WELCOME_CREATE", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_VC_CHK_OPTION", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_BTN_WELCOME_SKIP {
+        public static string AP_NAME_ACCT_VC_ENTRY_CODE {
             get {
-                return ResourceManager.GetString("ONBOARDING_BTN_WELCOME_SKIP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_VC_ENTRY_CODE", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_COMPLETE {
+        public static string AP_NAME_ACCT_VC_IMG_ALT_MAIL {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_COMPLETE", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ACCT_VC_IMG_ALT_MAIL", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_HELP {
+        public static string AP_NAME_ADD_ANOTHER_PAT {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_HELP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ADD_ANOTHER_PAT", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_SETUP {
+        public static string AP_NAME_ADD_ANTHR_RX {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_SETUP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ADD_ANTHR_RX", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_WELCOME {
+        public static string AP_NAME_ADD_ANTHR_RX_BTN {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_WELCOME", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_ADD_ANTHR_RX_BTN", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_WELCOME_1 {
+        public static string AP_NAME_BTN_LOGIN {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_WELCOME_1", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_BTN_LOGIN", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_WELCOME_2 {
+        public static string AP_NAME_BTN_TOU {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_WELCOME_2", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_BTN_TOU", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TEXT_WELCOME_3 {
+        public static string AP_NAME_CART_CHK_MED {
             get {
-                return ResourceManager.GetString("ONBOARDING_TEXT_WELCOME_3", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_CART_CHK_MED", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TITLE_COMPLETE {
+        public static string AP_NAME_CART_FILLED_AT {
             get {
-                return ResourceManager.GetString("ONBOARDING_TITLE_COMPLETE", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_CART_FILLED_AT", resourceCulture);
             }
         }
         
-        public static string ONBOARDING_TITLE_SETUP {
+        public static string AP_NAME_CHKOUT_BTN_ADD_CARD {
             get {
-                return ResourceManager.GetString("ONBOARDING_TITLE_SETUP", resourceCulture);
+                return ResourceManager.GetString("AP_NAME_CHKOUT_BTN_ADD_CARD", resourceCulture);
             }
         }
     }
