@@ -6,7 +6,6 @@ using VelreTix.Model;
 using VelreTix.Common.Helpers;
 using VelreTix.Services.Contracts;
 using VelreTix.Data;
-using RxXNetStandard = System.Threading.Tasks;
 using Xamarin.Forms;
 using Plugin.Permissions.Abstractions;
 using Splat;

@@ -10,7 +10,6 @@ using VelreTix.DomainModel;
 using VelreTix.ViewModels.Validation;
 using Xamarin.Forms;
 using VelreTix.ViewModels.ValidationRules;
-using EwRxResponseStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {
@@ -122,14 +121,14 @@ namespace VelreTix.ViewModels
                 {
                     var response = await _patientService.GetPatientList();
 					// An expired token sets Error and returns without setting State to Loaded.
-					if (response!= null && response.ResponseStatus == EwRxResponseStatus.ExpiredAccessToken)
+					if (response!= null && response.ResponseStatus == VelreTixStatus.ExpiredAccessToken)
 					{
 						Error = ViewModelError.ExpiredAccessToken;
 						return;
 					}
 					// A null response passes the check above and is dereferenced here; the
 					// exception lands in the catch and becomes an error state.
-					if(response.ResponseStatus == EwRxResponseStatus.Success 
+					if(response.ResponseStatus == VelreTixStatus.Success 
                        && response.Model != null && response.Model.Any())
                     {
 						var defaultPatient = response.Model.FirstOrDefault(p => p.IsDefaultPatient == true);
@@ -145,7 +144,7 @@ namespace VelreTix.ViewModels
                             // names come from the default patient, so they can describe different
                             // people.
                             var selfPatientResult = await _patientService.GetSelfRelationPatient();
-                            if(selfPatientResult != null && selfPatientResult.ResponseStatus == EwRxResponseStatus.Success )
+                            if(selfPatientResult != null && selfPatientResult.ResponseStatus == VelreTixStatus.Success )
                             {
                                 if(selfPatientResult?.Model!= null)
                                 {

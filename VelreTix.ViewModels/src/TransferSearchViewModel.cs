@@ -14,7 +14,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using System;
 using Xamarin.Forms;
-using MitavelWebStatus = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels
 {
@@ -261,7 +260,7 @@ namespace VelreTix.ViewModels
             catch (VelreTixStatusException err)
             {
                 this.Log().Debug(err);
-                Error = err.Status == MitavelWebStatus.SearchByPlaceIdNoPharmacy 
+                Error = err.Status == VelreTixStatus.SearchByPlaceIdNoPharmacy 
                         ? ViewModelError.SearchByPlaceIdNoPharmacy 
                         : ViewModelError.ErrorOccurred;
             }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
-using MitavelPayStatusReason = VelreTix.DomainModel.VelreTixStatus;
 
 namespace VelreTix.ViewModels.Patients
 {
@@ -142,7 +141,7 @@ namespace VelreTix.ViewModels.Patients
             var item = SharedAttachRequests.Find(s => s.ShrdAttchReqId == id);
             // The request's status at this point decides which endpoint is called: pending
             // invitations are cancelled and active shares are revoked.
-            var isPending = item.StatusRsnId == MitavelPayStatusReason.PendingRegistration;
+            var isPending = item.StatusRsnId == VelreTixStatus.PendingRegistration;
 
             State = ViewModelState.Loading;
 
@@ -218,7 +217,7 @@ namespace VelreTix.ViewModels.Patients
                     {
                         Id = u.ShrdAttchReqId,
                         Name = u.InviteeFullName,
-                        IsPending = u.StatusRsnId == MitavelPayStatusReason.PendingRegistration,
+                        IsPending = u.StatusRsnId == VelreTixStatus.PendingRegistration,
                         AutomationPropertieName = string.Format(removeSharedPatientFormat, patient.Value, u.InviteeFullName)
                     });
 

@@ -4,8 +4,6 @@ using Com.Mitavel.Core.Config;
 using Com.Mitavel.Interfaces;
 using Com.Mitavel.Models;
 using Com.Mitavel.OnlinePayments.Config;
-using JavaColl = Java.Util;
-using JavaTiming = Java.Util.Concurrent;
 
 namespace Com.Mitavel.Interfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mitavel.interfaces']/interface[@name='AuthenticationCallback']"
