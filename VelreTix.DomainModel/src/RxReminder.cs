@@ -158,9 +158,7 @@ namespace VelreTix.DomainModel
                 hashCode = (hashCode * 59) + StartDate.GetHashCode();
             }
 
-            var hashCode1 = hashCode * 59;
-            var type = Type;
-            hashCode = hashCode1 + type.GetHashCode();
+            hashCode = (hashCode * 59) + Type.GetHashCode();
             if (DaysOfWeek != null)
             {
                 hashCode = (hashCode * 59) + DaysOfWeek.Aggregate(0, (h, d) => (h * 59) + d.GetHashCode());

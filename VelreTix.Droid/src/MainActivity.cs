@@ -200,8 +200,7 @@ namespace VelreTix.Droid
                 return null;
             }
 
-            ShortcutIdentifier sc = ShortcutIdentifier.Create(intent.Data.LastPathSegment);
-            return sc;
+            return ShortcutIdentifier.Create(intent.Data.LastPathSegment);
         }
 
         private async Task HandleShortcut(Intent intent)

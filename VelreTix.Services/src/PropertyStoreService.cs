@@ -23,8 +23,7 @@ namespace VelreTix.Services
             try
             {
                 const int defaultValue = 0;
-                var result = Xamarin.Essentials.Preferences.Get(key, defaultValue);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(key, defaultValue);
             }
             catch (Exception ex)
             {
@@ -111,8 +110,7 @@ namespace VelreTix.Services
                 // A missing key reads as 0; null only on an exception.
                 const long defaultValue = 0;
 
-                var result = Xamarin.Essentials.Preferences.Get(key, defaultValue);
-                return result;
+                return Xamarin.Essentials.Preferences.Get(key, defaultValue);
             }
             catch (Exception ex)
             {

@@ -382,8 +382,8 @@ namespace VelreTix.ViewModels
 
                     // The single result is wrapped in a one-item list so it goes through the same
                     // filtering and mapping as a multi-result search.
-                    var response1 = new Pharmacy[] { searchByIdResponse?.Model };
-                    LoadPharmacies(response1.ToList());
+                    var pharmacies = new Pharmacy[] { searchByIdResponse?.Model };
+                    LoadPharmacies(pharmacies.ToList());
                     State = ViewModelState.Loaded;
                     return;
                 }

@@ -184,8 +184,7 @@ namespace VelreTix.ViewModels
             await GetCustomerInfo();
             // A missing customer or a null ConfirmationAvailable both count as expired, so a
             // failed load reports true.
-            var x = (_customer?.ConfirmationAvailable == null || _customer.ConfirmationAvailable == false);
-            return x;
+            return _customer?.ConfirmationAvailable == null || _customer.ConfirmationAvailable == false;
         }
 
 

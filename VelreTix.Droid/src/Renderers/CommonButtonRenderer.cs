@@ -103,11 +103,11 @@ namespace VelreTix.Droid.Renderers
         /// </summary>
         Color BlendColors(Color firstColor, Color secondColor, double tintFactor, double opacity)
         {
-            var y = Math.Min(1, Math.Max(0, tintFactor));
-            var x2 = (1 - tintFactor);
-            var r = (firstColor.R * x2) + (secondColor.R * y);
-            var g = (firstColor.G * x2) + (secondColor.G * y);
-            var b = (firstColor.B * x2) + (secondColor.B * y);
+            var secondWeight = Math.Min(1, Math.Max(0, tintFactor));
+            var firstWeight = (1 - tintFactor);
+            var r = (firstColor.R * firstWeight) + (secondColor.R * secondWeight);
+            var g = (firstColor.G * firstWeight) + (secondColor.G * secondWeight);
+            var b = (firstColor.B * firstWeight) + (secondColor.B * secondWeight);
             return Color.FromRgba(r, g, b, opacity);
         }
 

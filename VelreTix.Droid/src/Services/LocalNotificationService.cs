@@ -187,8 +187,7 @@ namespace VelreTix.Droid.Services
 
         private AlarmManager GetAlarmManager()
         {
-            var alarmManager = Application.Context.GetSystemService(Context.AlarmService) as AlarmManager;
-            return alarmManager;
+            return Application.Context.GetSystemService(Context.AlarmService) as AlarmManager;
         }
 
         /// <summary>
@@ -219,8 +218,7 @@ namespace VelreTix.Droid.Services
 
         private NotificationManagerCompat GetNotificationManager()
         {
-            var notificationManager = NotificationManagerCompat.From(Application.Context);
-            return notificationManager;
+            return NotificationManagerCompat.From(Application.Context);
         }
 
         private string CreateNotificationChannel()
@@ -267,8 +265,7 @@ namespace VelreTix.Droid.Services
             // ticks into Unix-epoch milliseconds, as AlarmManager RTC expects. For example,
             // 1970-01-01 00:00:01 UTC gives 1000.
             double epochDiff = (new DateTime(1970, 1, 1) - DateTime.MinValue).TotalSeconds;
-            var utcAlarmTimeInMillis = utcTime.AddSeconds(-epochDiff).Ticks / TimeSpan.TicksPerMillisecond;
-            return utcAlarmTimeInMillis;
+            return utcTime.AddSeconds(-epochDiff).Ticks / TimeSpan.TicksPerMillisecond;
         }
 
         private int GetPendingIntentCount()
