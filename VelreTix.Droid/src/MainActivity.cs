@@ -190,7 +190,7 @@ namespace VelreTix.Droid
         private ShortcutIdentifier GetShortcut(Intent intent)
         {
             // App shortcuts exist only from API 25.
-            if ((int)Build.VERSION.SdkInt < 25)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.NMr1)
             {
                 return null;
             }
@@ -214,7 +214,7 @@ namespace VelreTix.Droid
 
         private void SetupDynamicShortcuts()
         {
-            if ((int)Build.VERSION.SdkInt < 25)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.NMr1)
             {
                 return;
             }

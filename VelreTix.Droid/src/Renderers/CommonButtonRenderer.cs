@@ -125,7 +125,7 @@ namespace VelreTix.Droid.Renderers
 
             Field colorsField = null;
             //SDK level 23 and above store the colors in mGradientColors, older levels in mColors
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 colorsField = gradientState.Class.GetDeclaredField("mGradientColors");
             }

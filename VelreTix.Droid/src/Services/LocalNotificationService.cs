@@ -114,11 +114,11 @@ namespace VelreTix.Droid.Services
             // Only a single alarm is set (ScheduledAlarmReceiver has the reminders scheduled
             // again when it goes off). On API 23+ it fires even in Doze. On the oldest
             // versions, Set may be delivered late.
-            if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.M)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 alarmManager.SetExactAndAllowWhileIdle(AlarmType.RtcWakeup, alarmStartTime, pendingIntent);
             }
-            else if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Lollipop)
+            else if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 alarmManager.SetExact(AlarmType.RtcWakeup, alarmStartTime, pendingIntent);
             }
@@ -223,7 +223,7 @@ namespace VelreTix.Droid.Services
 
         private string CreateNotificationChannel()
         {
-            if ((int)Build.VERSION.SdkInt < (int)BuildVersionCodes.O)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return null;
             }
