@@ -12,7 +12,7 @@ namespace VelreTix.Tests
 {
     /// <summary>
     /// Orders, the cart and payment, the app's shortcuts and the device stand-ins, used as a person
-    /// uses them on the phone (jobs 14 to 17), and the rules they rest on.
+    /// uses them on the phone, and the rules they rest on.
     /// </summary>
     [Collection("Server")]
     public class OrdersCartDeviceJobTests : IClassFixture<ServerFixture>

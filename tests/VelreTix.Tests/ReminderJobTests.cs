@@ -11,7 +11,7 @@ using Xunit;
 namespace VelreTix.Tests
 {
     /// <summary>
-    /// Job 10, medication reminders, on the phone (kept in its database); and the notifications a
+    /// Medication reminders, on the phone (kept in its database); and the notifications a
     /// weekly reminder is scheduled as.
     /// </summary>
     [Collection("Server")]

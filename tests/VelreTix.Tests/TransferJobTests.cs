@@ -9,7 +9,7 @@ using Xunit;
 namespace VelreTix.Tests
 {
     /// <summary>
-    /// Job 7, transferring prescriptions, on the phone against the server stand-in; and the photos a
+    /// Transferring prescriptions, on the phone against the server stand-in; and the photos a
     /// failed transfer saved, sent again as the app does when it starts.
     /// </summary>
     [Collection("Server")]
