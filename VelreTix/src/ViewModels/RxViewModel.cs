@@ -172,7 +172,6 @@ namespace VelreTix.ViewModels
                     if (response?.ResponseStatus == VelreTixStatus.INVALID_EMAIL_NOT_VERIFIED)
                     {
                         Error = ViewModelError.EmailNotVerifiedSnack;
-                        IsRefreshing = false;
                         return;
                     }
                     // INVALID_MIXED_RX_LIST is handled like OK so its list still loads. Any other
@@ -184,7 +183,6 @@ namespace VelreTix.ViewModels
                         {
                             throw new ViewModelException(ViewModelError.InvalidState, "No patients");
                         }
-                        IsRefreshing = false;
                         return;
                     }
                     var patientsSummary = response.Model ?? new List<RxSummaryModel>();
@@ -254,9 +252,12 @@ namespace VelreTix.ViewModels
             {
                 SetErrorStateByException(ex);
             }
-            // This runs after errors as well, so the pull-to-refresh spinner always stops; the
-            // early returns above clear IsRefreshing themselves.
-            IsRefreshing = false;
+            finally
+            {
+                // This runs after errors and early returns as well, so the pull-to-refresh spinner
+                // always stops.
+                IsRefreshing = false;
+            }
         }
 
         public void RemoveGroup(RxSummaryGroupViewModel group)
