@@ -69,7 +69,10 @@ namespace VelreTix.Tests
             var list = After(output, "> open shortcut://actions/Find");
             var names = new[] { "Lakeland Square", "South Florida Avenue", "Winter Haven", "Westshore", "Lake Eola" };
             Assert.Equal(names.OrderBy(n => list.IndexOf(n, StringComparison.Ordinal)), names);
-            Assert.Contains("Mon: ", After(output, "> tap Westshore Pharmacy"));
+            // This week's hours: today's row is labelled Today, the other days by their short name.
+            var details = After(output, "> tap Westshore Pharmacy");
+            Assert.Contains("Today: ", details);
+            Assert.Contains(DateTime.Today.DayOfWeek == DayOfWeek.Monday ? "Tue: " : "Mon: ", details);
             Assert.Contains("[button] Favorite", Between(list, "Lakeland Square", "South Florida Avenue"));
             Assert.Contains("[button] Remove favorite", Between(list, "Westshore", "Lake Eola"));
         }
