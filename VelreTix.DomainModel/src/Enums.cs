@@ -176,7 +176,7 @@ namespace VelreTix.DomainModel
     }
 
     /// <summary>
-    /// The values are not contiguous, with 1027, 1028, 1049 and 1056 through 1059 left out. They
+    /// The values are not contiguous, with 1027, 1028 and 1056 through 1059 left out. They
     /// are also declared out of numeric order.
     /// </summary>
     public enum VelreTixStatus
@@ -214,11 +214,7 @@ namespace VelreTix.DomainModel
         INVALID_PATIENT_IS_ADULT = 1032,
         INVALID_CUST_HAS_SELF = 1033,
         NO_RESULTS_FOUND = 1034,
-        /// <summary>
-        /// This has the same value, 1032, as INVALID_PATIENT_IS_ADULT, so the two compare equal.
-        /// Converting 1032 to a name can return either one.
-        /// </summary>
-        REVOKED_BY_INVITER = 1032,
+        REVOKED_BY_INVITER = 1049,
         PENDING_SHRD_ATTCH = 1040,
         CANCELLED_SHRD_ATTCH = 1041,
         ACCEPTED_SHRD_ATTCH = 1042,

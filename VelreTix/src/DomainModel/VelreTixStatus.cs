@@ -142,7 +142,7 @@ namespace VelreTix.DomainModel
 		/// <summary>
 		/// Rfeused by inviter
 		/// </summary>
-		REVOKED_BY_INVITER = 1032,
+		REVOKED_BY_INVITER = 1049,
 		/// <summary>
 		/// Patient attachment pending
 		/// </summary>
