@@ -56,14 +56,17 @@ namespace VelreTix.Tests
         }
 
         [Fact]
-        public void PharmacyHours_GivesTodaysClosingTime_AndClosedForADayClosedWithoutAReason()
+        public void PharmacyHours_GivesTodaysClosingTime_AndClosedForADayClosedWithoutAReasonOrOutsideItsHours()
         {
             var converter = new PharmacyHoursConverter();
-            var open = new PharmacyTime { OpenTime = DateTime.Today.AddHours(9), CloseTime = DateTime.Today.AddHours(21) };
+            var open = new PharmacyTime { OpenTime = DateTime.Today, CloseTime = DateTime.Today.AddDays(1).AddTicks(-1) };
             var closed = new PharmacyTime { IsClosed = true };
+            // Opens an hour from now and closes an hour after that, so now is outside its hours.
+            var notNow = new PharmacyTime { OpenTime = DateTime.Now.AddHours(1), CloseTime = DateTime.Now.AddHours(2) };
 
-            Assert.Equal("Open now · Closes at 9:00 PM", converter.Convert(Pharmacy(open), typeof(string), null, null));
+            Assert.Equal("Open now · Closes at 11:59 PM", converter.Convert(Pharmacy(open), typeof(string), null, null));
             Assert.Equal("Closed", converter.Convert(Pharmacy(closed), typeof(string), null, null));
+            Assert.Equal("Closed", converter.Convert(Pharmacy(notNow), typeof(string), null, null));
         }
 
         [Fact]

@@ -14,8 +14,8 @@ namespace VelreTix.ValueConverters
         private const string TIME_FORMAT = "h:mm tt";
 
         /// <summary>
-        /// Summarises today's hours: closed text, open now, or open now with closing time; any
-        /// missing data gives an empty string.
+        /// Summarises today's hours: closed text (also outside today's opening hours), open now, or
+        /// open now with closing time; any missing data gives an empty string.
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
@@ -53,6 +53,12 @@ namespace VelreTix.ValueConverters
             if (pharmacyDay.Is24Hour)
             {
                 return Translator.GetText("PHARMACY_OPEN_NOW");
+            }
+
+            var now = DateTime.Now.TimeOfDay;
+            if (now < pharmacyDay.OpenTime.TimeOfDay || now >= pharmacyDay.CloseTime.TimeOfDay)
+            {
+                return Translator.GetText("PHARMACY_DETAIL_CLOSED");
             }
 
             // Fixed 12-hour pattern, e.g. "Open now · Closes at 9:00 PM".
