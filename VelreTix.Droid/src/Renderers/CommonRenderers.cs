@@ -414,11 +414,11 @@ namespace VelreTix.Droid.Renderers
                         break;
                     case Aligment.TOP:
                         Control.SetPadding(0, 16, 24, 16);
-                        Control.Gravity = Android.Views.GravityFlags.Left;
+                        Control.Gravity = Android.Views.GravityFlags.Top;
                         break;
                     case Aligment.LEFT:
                         Control.SetPadding(24, 0, 24, 16);
-                        Control.Gravity = Android.Views.GravityFlags.Top;
+                        Control.Gravity = Android.Views.GravityFlags.Left;
                         break;
                     case Aligment.BOTTOM:
                         Control.SetPadding(24, 16, 24, 0);
@@ -426,11 +426,11 @@ namespace VelreTix.Droid.Renderers
                         break;
                     case Aligment.TOP_RIGHT:
                         Control.SetPadding(0, 0, 24, 16);
-                        Control.Gravity = Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Left;
+                        Control.Gravity = Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Right;
                         break;
                     case Aligment.TOP_LEFT:
                         Control.SetPadding(0, 16, 24, 0);
-                        Control.Gravity = Android.Views.GravityFlags.Bottom | Android.Views.GravityFlags.Left;
+                        Control.Gravity = Android.Views.GravityFlags.Top | Android.Views.GravityFlags.Left;
                         break;
                     case Aligment.BOTTOM_RIGHT:
                         Control.SetPadding(24, 0, 0, 16);
