@@ -338,11 +338,11 @@ namespace VelreTix.ViewModels
                 // and that null is passed on to the setup methods.
                 var featureToggleRateMyApp = mobileSettingsConfig.Features.FirstOrDefault(x => x.Id == "1");
                 var featureToggleEmailConfirmation = mobileSettingsConfig.Features.FirstOrDefault(x => x.Id == "2");
-                var featureToggleReAuthForBalance = mobileSettingsConfig.Features.FirstOrDefault(x => x.Id == "7");
+                var featureToggleHipaaAcknowledgement = mobileSettingsConfig.Features.FirstOrDefault(x => x.Id == "7");
 
                 SetupRateFeatureToggel(featureToggleRateMyApp);
                 SetupEmailConfirmationFeatureToggel(featureToggleEmailConfirmation);
-                SetupHipaaAcknowledgementFeatureToggle(featureToggleEmailConfirmation);
+                SetupHipaaAcknowledgementFeatureToggle(featureToggleHipaaAcknowledgement);
             }
         }
 
