@@ -296,11 +296,11 @@ namespace VelreTix.Mocks
         public async Task<VelreTixStatus> RevokeSharedPatient(long sharedAttachRequestId)
         {
             // Find returns null when the id is unknown, and Remove(null) then just returns false,
-            // so an unknown id still reports Success. _shared must already be filled by
-            // GetSharedPatients.
-            var item = _shared.Find(s => s.ShrdAttchReqId == sharedAttachRequestId);
+            // so an unknown id still reports Success. Before GetSharedPatients has filled _shared
+            // there is nothing to remove.
+            var item = _shared?.Find(s => s.ShrdAttchReqId == sharedAttachRequestId);
 
-            _shared.Remove(item);
+            _shared?.Remove(item);
 
             // The entry is removed before the delay and the throw check, so with throwException
             // set the caller sees a failure while the entry is already gone.
@@ -318,8 +318,8 @@ namespace VelreTix.Mocks
         {
             // Same lookup as RevokeSharedPatient. An accepted entry is removed just as readily as
             // a pending one.
-            var item = _shared.Find(s => s.ShrdAttchReqId == sharedAttachRequestId);
-            _shared.Remove(item);
+            var item = _shared?.Find(s => s.ShrdAttchReqId == sharedAttachRequestId);
+            _shared?.Remove(item);
             await Delay();
 
             if (_throw == true)
